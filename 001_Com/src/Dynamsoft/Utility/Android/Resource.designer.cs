@@ -1,0 +1,8 @@
+namespace Dynamsoft.Utility.Android {
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+		static Resource ()
+		{
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues ();
+		}
+	}
+}

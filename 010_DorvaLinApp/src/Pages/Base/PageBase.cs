@@ -1,0 +1,33 @@
+namespace DorvaLin.App.Pages.Base;
+
+/// <summary>
+/// Page base that notifies its view model each time it appears.
+/// </summary>
+public class PageBase : ContentPage
+{
+    /// <summary>
+    /// An action and a bindable flag for overriding the back button. Nothing in this class reads
+    /// either.
+    /// </summary>
+    public Action CustomBackButtonAction { get; set; }
+
+    public bool EnableBackButtonOverride
+    {
+        get => (bool)GetValue(EnableBackButtonOverrideProperty);
+        set => SetValue(EnableBackButtonOverrideProperty, value);
+    }
+
+    public static readonly BindableProperty EnableBackButtonOverrideProperty =
+        BindableProperty.Create(nameof(EnableBackButtonOverride), typeof(bool), typeof(PageBase), default(bool));
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+
+        // Pages whose BindingContext is not a BaseViewModel skip the notification.
+        if ((BindingContext as BaseViewModel) is BaseViewModel viewModel)
+        {
+            viewModel.OnPageAppearing();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DorvaLin.App
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.ResourceConstant
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace DorvaLin.Models.Settings
+{
+    /// <summary>
+    /// Default value 0 is MissionId; keep the order stable for stored settings.
+    /// </summary>
+    public enum EMissionSortPolicy
+    {
+        MissionId,
+        TripAndMissionOrder,
+        MissionDateTime
+    }
+
+    public enum EScanEventMethod
+    {
+        Normal,
+        GroupSameClientTrip
+    }
+}
