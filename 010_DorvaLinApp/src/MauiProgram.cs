@@ -46,8 +46,10 @@ namespace DorvaLin.App
                     // These two calls adjust existing MAUI handlers directly instead of
                     // registering new ones, so they take effect for every Entry and ImageButton in
                     // the app.
+#if ANDROID
                     EntryCustomHandler.Handle();
                     DorvaLin.App.Handlers.ImageButtonHandler.Handle();
+#endif
                     // Custom controls only render once mapped to a handler here; a view added
                     // without a mapping fails when it is shown.
                     handlers.AddHandler(typeof(CameraView), typeof(CameraViewHandler));

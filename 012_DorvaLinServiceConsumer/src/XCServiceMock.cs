@@ -1,5 +1,12 @@
+using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using DorvaLin.Models;
+using DorvaLin.Models.Metiers;
+using DorvaLin.Models.Metiers.Missions;
+using DorvaLin.Models.Metiers.Referentiels;
+using DorvaLin.Models.Settings.Gcu;
 using DorvaLin.Service.Consumer.Interfaces;
 using DorvaLin.Service.Consumer.Mock;
 using DorvaLin.Models.Settings.Connections;
@@ -272,6 +279,145 @@ namespace DorvaLin.Service.Consumer
         public Task<bool> AuthReachableAsync(string body)
         {
             return AuthReachableAsync(body, CancellationToken.None);
+        }
+
+        /// <summary>
+        /// The mock answers as a server older than 1.4, which gives TaskResult without EventIds.
+        /// </summary>
+        public Task<string> ApiVersionAsync(string api_version, CancellationToken cancellationToken)
+        {
+            return Task.FromResult("1.3.0.0");
+        }
+
+        public Task<bool> AuthReachableAsync(string body, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(true);
+        }
+
+        public Task<string> ApiMinVersionAsync()
+        {
+            return ApiMinVersionAsync(CancellationToken.None);
+        }
+
+        public Task<string> ApiMinVersionAsync(CancellationToken cancellationToken)
+        {
+            return Task.FromResult("1.0.0.0");
+        }
+
+        public Task<EventResponseWrapper> DataScaneventsPostAsync(ScanEventsRequestWrap body)
+        {
+            return DataScaneventsPostAsync(body, CancellationToken.None);
+        }
+
+        public Task<EventResponseWrapper> DataScaneventsPostAsync(ScanEventsRequestWrap body, CancellationToken cancellationToken)
+        {
+            // Scans are dropped like events; the batch answer always carries a list, which callers
+            // read.
+            return Task.FromResult(new EventResponseWrapper() { TaskResult = true, EventIds = new List<int>() });
+        }
+
+        public Task<EventResponseWrapper> DataMissioneventPostAsync(MissionEvent missionEvt, List<XImage> imagesbyteFiles)
+        {
+            return DataMissioneventPostAsync(missionEvt, imagesbyteFiles, CancellationToken.None);
+        }
+
+        public Task<EventResponseWrapper> DataMissioneventPostAsync(MissionEvent missionEvt, List<XImage> imagesbyteFiles, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(new EventResponseWrapper() { TaskResult = true });
+        }
+
+        public Task<EventResponseWrapper> DataScaneventPostAsync(ScanEvent scanEvt, List<XImage> imagesList)
+        {
+            return DataScaneventPostAsync(scanEvt, imagesList, CancellationToken.None);
+        }
+
+        public Task<EventResponseWrapper> DataScaneventPostAsync(ScanEvent scanEvt, List<XImage> imagesList, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(new EventResponseWrapper() { TaskResult = true });
+        }
+
+        public Task<ReferenceWrapper> DataReferenceAsync(string entityName, string Id = "")
+        {
+            return DataReferenceAsync(entityName, Id, CancellationToken.None);
+        }
+
+        public Task<ReferenceWrapper> DataReferenceAsync(string entityName, string Id, CancellationToken cancellationToken)
+        {
+            // The data sets hold no references.
+            return Task.FromResult(new ReferenceWrapper() { Data = new List<ReferenceBase>() });
+        }
+
+        public Task<TrailerWrapper> DataTrailersAsync(string Id = "")
+        {
+            return DataTrailersAsync(Id, CancellationToken.None);
+        }
+
+        public Task<TrailerWrapper> DataTrailersAsync(string Id, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(new TrailerWrapper() { Data = new List<Trailer>() });
+        }
+
+        public Task<DocumentMedia> DataDocumentsAsync(string documentId, DateTime? date)
+        {
+            return DataDocumentsAsync(documentId, date, CancellationToken.None);
+        }
+
+        public Task<DocumentMedia> DataDocumentsAsync(string documentId, DateTime? date, CancellationToken cancellationToken)
+        {
+            // No document is held, which callers read as nothing new.
+            return Task.FromResult<DocumentMedia>(null);
+        }
+
+        public Task<ZaldaZaConfiguration> EcmrSettingsAsync()
+        {
+            return EcmrSettingsAsync(CancellationToken.None);
+        }
+
+        public Task<ZaldaZaConfiguration> EcmrSettingsAsync(CancellationToken cancellationToken)
+        {
+            // No e-CMR provider is set up for the mock companies.
+            return Task.FromResult(new ZaldaZaConfiguration() { Active = false });
+        }
+
+        public Task<bool> EcmrFreightDocumentIssueAsync(string FreightDocumentId)
+        {
+            return EcmrFreightDocumentIssueAsync(FreightDocumentId, CancellationToken.None);
+        }
+
+        public Task<bool> EcmrFreightDocumentIssueAsync(string FreightDocumentId, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(true);
+        }
+
+        public Task<GeneralConditionUseResponse> GcuAsync(string gcuversion)
+        {
+            return GcuAsync(gcuversion, CancellationToken.None);
+        }
+
+        public Task<GeneralConditionUseResponse> GcuAsync(string gcuversion, CancellationToken cancellationToken)
+        {
+            // Nothing is held per user, so no acceptance is asked for.
+            return Task.FromResult(new GeneralConditionUseResponse() { Required = false });
+        }
+
+        public Task GcuAcceptAsync(GeneralConditionUseRequest body)
+        {
+            return GcuAcceptAsync(body, CancellationToken.None);
+        }
+
+        public Task GcuAcceptAsync(GeneralConditionUseRequest body, CancellationToken cancellationToken)
+        {
+            return Task.CompletedTask;
+        }
+
+        public Task GcuRejectAsync(GeneralConditionUseRequest body)
+        {
+            return GcuRejectAsync(body, CancellationToken.None);
+        }
+
+        public Task GcuRejectAsync(GeneralConditionUseRequest body, CancellationToken cancellationToken)
+        {
+            return Task.CompletedTask;
         }
     }
 }

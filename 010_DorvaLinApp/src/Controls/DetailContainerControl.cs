@@ -5,7 +5,6 @@ using Microsoft.Maui.Layouts;
 using DorvaLin.App.Models.Templates;
 using DorvaLin.App.Services;
 using DorvaLin.App.ViewModels;
-using DorvaLin.Models.Enums;
 using DorvaLin.Models.Interfaces;
 using DorvaLin.Models.Settings.Templates;
 using DorvaLin.Models.Settings.Templates.Validators;

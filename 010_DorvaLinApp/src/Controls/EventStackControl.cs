@@ -2,7 +2,6 @@ using DorvaLin.App.Enums;
 using DorvaLin.App.Models.App;
 using DorvaLin.App.ViewModels;
 using DorvaLin.App.ViewModels.Wrappers;
-using DorvaLin.Models.App.Enums;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Metiers.Referentiels;
 using DorvaLin.Utility;

@@ -1,4 +1,3 @@
-using DorvaLin.Service.Consumer.Core;
 
 namespace DorvaLin.App.Controls;
 

@@ -1,5 +1,4 @@
 using DorvaLin.Models.Metiers.Missions;
-using DorvaLin.Service.Consumer.Core;
 
 namespace DorvaLin.App.Controls;
 

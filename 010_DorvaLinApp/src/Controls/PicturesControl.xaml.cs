@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
 
 using DorvaLin.App.Helpers;
-using DorvaLin.App.Resources.XTranslate;
 using DorvaLin.Utility;
 
 namespace DorvaLin.App.Controls;

@@ -28,14 +28,11 @@ using DorvaLin.App.Models.App;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Consumer;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.App.Services.Navigation;
 using DorvaLin.App.Services.Notifications;
-using DorvaLin.App.Values.Common;
 using DorvaLin.Utility;
 using Microsoft.Extensions.DependencyInjection;
 using Android.Gms.Tasks;
 using DorvaLin.App.Droid.Services;
-using DorvaLin.Model.Misc;
 
 namespace DorvaLin.App.Droid
 {

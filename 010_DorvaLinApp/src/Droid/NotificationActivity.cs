@@ -32,9 +32,7 @@ using DorvaLin.App.Models.App;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Consumer;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.App.Services.Navigation;
 using DorvaLin.App.Services.Notifications;
-using DorvaLin.App.Values.Common;
 using DorvaLin.Utility;
 
 namespace DorvaLin.App.Droid

@@ -5,7 +5,6 @@ using DorvaLin.App.Models.Entities;
 using DorvaLin.App.Models.Extensions;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.Models.Metiers.Manutention;
 
 namespace DorvaLin.App.Managers
 {

@@ -20,7 +20,7 @@ namespace DorvaLin.App.Managers
             _storagePosition = new SQLiteStorageService<LocationEntity>(sqlite);
         }
 
-        public void AddPositionIfNotExists(Location position)
+        public void AddPositionIfNotExists(DorvaLin.Models.Metiers.Missions.Location position)
         {
             // Compared at whole-second precision, so two fixes at the same spot within one second
             // count as duplicates.
@@ -33,7 +33,7 @@ namespace DorvaLin.App.Managers
             _storagePosition.InsertItem(position.ToEntity(DefaultCompanyId, DefaultUserId));
         }
 
-        public void Add(Location position)
+        public void Add(DorvaLin.Models.Metiers.Missions.Location position)
         {
             _storagePosition.InsertItem(position.ToEntity(DefaultCompanyId, DefaultUserId));
         }
@@ -69,9 +69,9 @@ namespace DorvaLin.App.Managers
             });
         }
 
-        public List<Location> GetAll(bool isArchived = false)
+        public List<DorvaLin.Models.Metiers.Missions.Location> GetAll(bool isArchived = false)
         {
-            var positions = new List<Location>();
+            var positions = new List<DorvaLin.Models.Metiers.Missions.Location>();
             _storagePosition.GetItems(loc => loc.Archived == isArchived).ForEach(drv => positions.Add(drv.ToLocation()));
             return positions;
         }

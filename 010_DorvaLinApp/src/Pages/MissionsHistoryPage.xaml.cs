@@ -1,5 +1,4 @@
 using DevExpress.Maui.Controls;
-using DorvaLin.App.EventArg;
 using DorvaLin.App.Pages.Base;
 using DorvaLin.App.ViewModels;
 using DorvaLin.App.ViewModels.Locator;

@@ -1,6 +1,5 @@
 using Microsoft.Maui.Controls;
 using DorvaLin.App.ViewModels.Locator;
-using DorvaLin.Models.BindableObjects;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.App.Resources;
 using DorvaLin.App.MarkupExtensions;

@@ -12,7 +12,15 @@ namespace DorvaLin.App.Resources {
 
     public partial class MissionDataTemplateDictionary : ResourceDictionary {
 
+        private object CreateStandardTemplate() => new pg(this).LoadDataTemplate();
+
         private sealed partial class pg {
+
+            private readonly object[] parentValues;
+
+            internal pg(MissionDataTemplateDictionary parent) {
+                parentValues = new object[] { parent };
+            }
 
             internal object LoadDataTemplate() {
                 var rootGrid = new Grid {

@@ -5,7 +5,15 @@ using DorvaLin.App.Controls;
 using DorvaLin.App.Models.Enums;
 namespace DorvaLin.App.Resources {
     public partial class MissionDataTemplateDictionary : ResourceDictionary {
+        private object CreateAutoEventTemplate() => new pi(this).LoadDataTemplate();
+
         private sealed partial class pi {
+            private readonly object[] parentValues;
+
+            internal pi(MissionDataTemplateDictionary parent) {
+                parentValues = new object[] { parent };
+            }
+
             /// <summary>
             /// Builds one mission card. The three labels take their BindingContext from the
             /// CellTopLeft, CellTopRight and CellBottomRight properties of the item. The marker and

@@ -10,7 +10,7 @@ using DorvaLin.App.ViewModels;
 namespace DorvaLin.App.Resources {
 public partial class MissionDataTemplateDictionary : global::Microsoft.Maui.Controls.ResourceDictionary {
 
-    internal object LoadDataTemplate()
+    internal object CreateOtherDetailViewTemplate()
     {
         var grid = new Grid
         {

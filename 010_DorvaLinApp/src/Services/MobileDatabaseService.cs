@@ -120,7 +120,7 @@ namespace DorvaLin.App.Services
             return Task.CompletedTask;
         }
 
-        public Task AddLocation(Location locationApp, UserConfiguration userconfig)
+        public Task AddLocation(DorvaLin.Models.Metiers.Missions.Location locationApp, UserConfiguration userconfig)
         {
             var manager = new LocationManager(userconfig.Company.Code, userconfig.User.Code);
             manager.Add(locationApp);
@@ -164,7 +164,7 @@ namespace DorvaLin.App.Services
             return Task.CompletedTask;
         }
 
-        public Task<List<Location>> GetLocations(UserConfiguration userconfig, bool isArchived = false)
+        public Task<List<DorvaLin.Models.Metiers.Missions.Location>> GetLocations(UserConfiguration userconfig, bool isArchived = false)
         {
             var manager = new LocationManager(userconfig.Company.Code, userconfig.User.Code);
             // The isArchived argument is not passed on: this always asks for non-archived
@@ -203,6 +203,16 @@ namespace DorvaLin.App.Services
             var managerDocument = new DocumentManager(userconfig.Company.Code, userconfig.User.Code);
             managerDocument.Purge(0);
 
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Removes every stored mission event, of any company or driver, with its pictures.
+        /// </summary>
+        public Task RemoveMissionEvent()
+        {
+            var manager = new MissionEventManager(null, null);
+            manager.GetAllEvt().ForEach(manager.Delete);
             return Task.CompletedTask;
         }
 

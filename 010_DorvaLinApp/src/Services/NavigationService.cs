@@ -16,6 +16,12 @@ namespace DorvaLin.App.Services
         /// </summary>
         public bool SetBarBackgroundColor { get; set; }
 
+        /// <summary>
+        /// The route of the Shell's current page, the last segment of its location, e.g.
+        /// DORVALIN_PAGE_EVENT; null without a Shell.
+        /// </summary>
+        public string CurrentPageKey => Shell.Current?.CurrentState?.Location?.OriginalString.Split('/').Last();
+
         readonly object _sync = new object();
         readonly Dictionary<string, Type> _pagesByKey = new Dictionary<string, Type>();
         readonly Stack<NavigationPage> _navigationPageStack = new Stack<NavigationPage>();

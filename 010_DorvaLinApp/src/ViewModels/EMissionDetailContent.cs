@@ -1,13 +1,8 @@
 using System.Runtime.CompilerServices;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.App.ViewModels.Interfaces;
-using DorvaLin.App.ViewModels.Missions;
-using DorvaLin.App.ViewModels.Notifications;
-using DorvaLin.App.ViewModels.Popins;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Settings;
-using static DorvaLin.App.ViewModels.Missions.MissionMenuContextActionVM;
 
 namespace DorvaLin.App.ViewModels
 {

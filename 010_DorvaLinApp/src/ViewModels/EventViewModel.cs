@@ -16,7 +16,6 @@ using Newtonsoft.Json.Linq;
 using PhoneNumbers;
 using DorvaLin.App.Managers;
 using DorvaLin.App.Models.App;
-using DorvaLin.App.Models.Enum;
 using DorvaLin.App.Models.Events;
 using DorvaLin.App.Models.Extensions;
 using DorvaLin.App.Pages.Base;
@@ -25,19 +24,13 @@ using DorvaLin.App.Pages.ViewCells;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Consumer;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.App.Services.Models;
 using DorvaLin.App.ViewModels.Wrappers;
 using DorvaLin.Models.Exceptions;
 using DorvaLin.Models.Extensions;
 using DorvaLin.Models.Interfaces;
-using DorvaLin.Models.Messages;
-using DorvaLin.Models.Requests;
-using DorvaLin.Models.Responses;
-using DorvaLin.Models.Responses.Helpers;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Metiers.Referentiels;
-using DorvaLin.Models.Metiers.Vehicles;
 using DorvaLin.Models.Settings;
 using DorvaLin.Models.Settings.Templates;
 using DorvaLin.Models.Settings.Templates.Validators;
@@ -129,7 +122,7 @@ namespace DorvaLin.App.ViewModels
             get => MobEvent?.Label;
         }
 
-        public Location LastKnownLocation { get; set; }
+        public DorvaLin.Models.Metiers.Missions.Location LastKnownLocation { get; set; }
         #endregion
 
         #region Datamodel

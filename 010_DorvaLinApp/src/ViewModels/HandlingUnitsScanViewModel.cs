@@ -15,8 +15,6 @@ using DorvaLin.App.Pages.ViewCells;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Consumer;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.App.Services.Scanners;
-using DorvaLin.App.Utils;
 using DorvaLin.App.ViewModels.Wrappers;
 using DorvaLin.Models.Metiers;
 using DorvaLin.Models.Metiers.Enums;

@@ -1,3 +1,5 @@
+using System.Windows.Input;
+using System.Collections.ObjectModel;
 using DorvaLin.App.Models.App;
 using DorvaLin.App.Models.Entities;
 using DorvaLin.App.Pages.Base;

@@ -1,3 +1,4 @@
+using System.Windows.Input;
 using DorvaLin.App.Pages.Base;
 
 namespace DorvaLin.App.ViewModels;

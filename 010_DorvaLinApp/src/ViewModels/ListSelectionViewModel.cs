@@ -1,3 +1,5 @@
+using System.Windows.Input;
+using System.Collections.ObjectModel;
 using Mopups.Services;
 using DorvaLin.App.Models.App;
 using DorvaLin.App.Pages.Base;

@@ -1,7 +1,7 @@
+using System.Windows.Input;
 using Mopups.Services;
 using DorvaLin.App.Models.App;
 using DorvaLin.App.Models.Exceptions;
-using DorvaLin.App.Models.ReportingModel;
 using DorvaLin.App.Pages;
 using DorvaLin.App.Pages.Base;
 using DorvaLin.App.Pages.Popups;
@@ -9,8 +9,6 @@ using DorvaLin.App.Services;
 using DorvaLin.App.Services.Consumer;
 using DorvaLin.App.Services.Interfaces;
 using DorvaLin.Models.Exceptions;
-using DorvaLin.Service.Models;
-using DorvaLin.Service.Models.App;
 
 namespace DorvaLin.App.ViewModels;
 

@@ -1,3 +1,5 @@
+using System.Windows.Input;
+using System.Collections.ObjectModel;
 using Mopups.Services;
 using DorvaLin.App.Models;
 using DorvaLin.App.Models.App;
@@ -7,7 +9,6 @@ using DorvaLin.App.Pages.Popups;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Consumer;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.Service.Models;
 using DorvaLin.Utility;
 
 namespace DorvaLin.App.ViewModels;

@@ -14,26 +14,19 @@ using DorvaLin.App.Models.Enums;
 using System.Linq;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.App.Models.Entities;
-using DorvaLin.Utility.Traces;
 using DorvaLin.Models.Metiers;
 using DorvaLin.App.Models.Events;
 using DorvaLin.App.Models.Templates;
 using PushNotification.Service.Models;
-using DorvaLin.Service.Consumer.Responses;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using DorvaLin.Models.Settings;
-using DorvaLin.App.Services.Concrete;
-using DorvaLin.Service.Consumer.Requests;
-using DorvaLin.Service.Consumer.V2.Requests;
 using DorvaLin.App.Resources;
 using Microsoft.Maui.Storage;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Settings.Templates;
 using DorvaLin.Models.Metiers.Referentiels;
 using System.IO;
-using DorvaLin.Utility.Tools;
-using DorvaLin.Service.Configuration;
 
 namespace DorvaLin.App.ViewModels
 {

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using DorvaLin.App.Exceptions;
 using DorvaLin.App.Extensions;
 using DorvaLin.App.Managers;
 using DorvaLin.App.Models.App;

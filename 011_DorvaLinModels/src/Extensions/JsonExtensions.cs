@@ -161,7 +161,7 @@ namespace DorvaLin.Models.Extensions
         /// <summary>
         /// Same walk as GetRecursiveJsonProperty but on types, so it works without an instance.
         /// </summary>
-        public static Type GetPropertyType(Type inspectedObjectType, string[] jsonPropertyNameArray)
+        public static Type GetPropertyType(this Type inspectedObjectType, params string[] jsonPropertyNameArray)
         {
             XDebug.WriteLine("JsonExtensions.GetPropertyType - inspecting with nameList '" + string.Join(",", jsonPropertyNameArray) + "'");
             var currentObjectType = inspectedObjectType;
@@ -215,7 +215,7 @@ namespace DorvaLin.Models.Extensions
         /// Calls Enumerable.Count on a List&lt;T&gt; by reflection; the object must have exactly
         /// one generic argument.
         /// </summary>
-        public static object GetCount(object obj)
+        public static object GetCount(this object obj)
         {
             // The single-argument Count overload is picked, leaving out the one with a predicate.
             var method = typeof(System.Linq.Enumerable).GetMethods().Single(m => m.Name == "Count" && m.IsStatic && m.GetParameters().Length == 1);

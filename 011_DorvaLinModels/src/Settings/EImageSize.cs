@@ -3,7 +3,8 @@ namespace DorvaLin.Models.Settings
     public enum EImageColorMode
     {
         Color,
-        GrayGradient
+        GrayGradient,
+        Black_And_White
     }
 
     /// <summary>
@@ -14,6 +15,10 @@ namespace DorvaLin.Models.Settings
         NoScale,
         Scale_1024,
         Scale_2048,
-        Scale_4096
+        Scale_4096,
+        NoResize,
+        Size_Small,
+        Size_Medium,
+        Size_Large
     }
 }

@@ -7,12 +7,16 @@ namespace DorvaLin.Models.Settings
     {
         MissionId,
         TripAndMissionOrder,
-        MissionDateTime
+        MissionDateTime,
+        ByIndex,
+        ByDate,
+        ByBadgeNumberComplex
     }
 
     public enum EScanEventMethod
     {
         Normal,
-        GroupSameClientTrip
+        GroupSameClientTrip,
+        AggregateAll
     }
 }

@@ -100,7 +100,7 @@ namespace DorvaLin.Models.ZaldaZa
         public string transportConditions { get; set; }
         public string type { get; set; }
         /// <summary>
-        /// The type Update is not declared among these models.
+        /// Changes made to the note; their fields are not read.
         /// </summary>
         public List<Update> updates { get; set; }
         public string viewPdfUrl { get; set; }

@@ -16,7 +16,7 @@ namespace DorvaLin.Models.ZaldaZa
         public bool showRtis { get; set; }
         public bool showTimes { get; set; }
         /// <summary>
-        /// The type TimesConfiguration is not declared among these models.
+        /// Settings of the times section; their fields are not read.
         /// </summary>
         public TimesConfiguration timesConfiguration { get; set; }
         public bool showTemperatureControl { get; set; }

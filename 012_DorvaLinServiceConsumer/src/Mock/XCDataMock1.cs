@@ -5,7 +5,6 @@ using DorvaLin.Models.Metiers.Wrappers;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Settings;
 using DorvaLin.Models.Settings.Connections;
-using DorvaLin.Models.Referentiels;
 using DorvaLin.Models.Metiers.Referentiels;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Settings.Templates;

@@ -14,7 +14,6 @@ namespace DorvaLin.Service.Consumer.Mock
     using Models.Metiers.Enums;
     using Models.Settings.Templates;
     using Models.Settings.Templates.Enums;
-    using Models.Settings.Units;
 
     public class XCDataMockAzure: IXCDataMock
     {

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Media;
 using Android.OS;
 using Android.Provider;
-using DorvaLin.App.Band;
 using DorvaLin.App.Droid.Services;
 using DorvaLin.App.Services.Interfaces;
 using DorvaLin.Utility;

@@ -16,7 +16,7 @@ namespace DorvaLin.App.Droid.Services
     /// manifest entries and intents that refer to it keep matching.
     /// </summary>
     [Service(Name = "com.fennolix.dorvalin.BackgroundLocationService")]
-    public class AndroidLocationService : Service
+    public class AndroidLocationService : Android.App.Service
     {
         private string _accessLocationBackground = Android.Manifest.Permission.AccessBackgroundLocation;
 

@@ -11,7 +11,6 @@ using DorvaLin.App.Models.Templates;
 using DorvaLin.App.Pages;
 using DorvaLin.App.Services;
 using DorvaLin.App.Services.Interfaces;
-using DorvaLin.App.Services.Media;
 using DorvaLin.App.ViewModels.Locator;
 using DorvaLin.Models.Interfaces;
 using DorvaLin.Models.Metiers.Missions;

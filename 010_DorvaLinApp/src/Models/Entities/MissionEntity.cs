@@ -1,3 +1,4 @@
+using SQLite;
 using DorvaLin.App.Models.Enums;
 using DorvaLin.Models.Metiers.Enums;
 

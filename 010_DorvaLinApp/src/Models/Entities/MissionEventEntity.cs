@@ -1,3 +1,4 @@
+using SQLite;
 using System.Text.Json;
 using DorvaLin.Models.Metiers.Enums;
 

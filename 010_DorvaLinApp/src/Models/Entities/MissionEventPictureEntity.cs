@@ -1,3 +1,5 @@
+using SQLite;
+
 namespace DorvaLin.App.Models.Entities
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using DorvaLin.Models.Services.Missions;
 
 namespace DorvaLin.App.Models.Entities
 {

@@ -1,6 +1,5 @@
 using System;
 using DorvaLin.Models.Metiers.Missions;
-using DorvaLin.Models.Services.Orders;
 
 namespace DorvaLin.App.Models.Entities
 {

@@ -1,5 +1,4 @@
 using System;
-using DorvaLin.Models.Services.Missions;
 
 namespace DorvaLin.App.Models.Entities
 {

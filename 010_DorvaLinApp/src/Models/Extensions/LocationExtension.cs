@@ -10,7 +10,7 @@ namespace DorvaLin.App.Models.Extensions
 		/// The timestamp column holds Unix seconds. ToLocation rebuilds the date from this column,
 		/// not from RetrievedDate, so anything below whole seconds is lost.
 		/// </summary>
-		public static LocationEntity ToEntity(this Location modelApp, string companyId, string userCode)
+		public static LocationEntity ToEntity(this DorvaLin.Models.Metiers.Missions.Location modelApp, string companyId, string userCode)
 		{
 			return new LocationEntity()
 			{
@@ -22,9 +22,9 @@ namespace DorvaLin.App.Models.Extensions
 				UserId = userCode
 			};
 		}
-		public static Location ToLocation(this LocationEntity modelEntity)
+		public static DorvaLin.Models.Metiers.Missions.Location ToLocation(this LocationEntity modelEntity)
 		{
-			return new Location()
+			return new DorvaLin.Models.Metiers.Missions.Location()
 			{
 				Latitude = modelEntity.Latitude,
 				Longitude = modelEntity.Longitude,

@@ -8,7 +8,6 @@ using DorvaLin.App.Services.Interfaces;
 using DorvaLin.App.ViewModels.Locator;
 using DorvaLin.App.ViewModels.Wrappers;
 using DorvaLin.Pages.Base;
-using DorvaLin.Services.Core.Models;
 using DorvaLin.App.Models.App;
 using Microsoft.Extensions.DependencyInjection;
 

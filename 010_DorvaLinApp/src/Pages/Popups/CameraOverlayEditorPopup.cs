@@ -12,7 +12,6 @@ using DorvaLin.App.Pages.Popups;
 using DorvaLin.App.Pages.Base;
 using Dynamsoft.CaptureVisionRouter.Maui;
 using DorvaLin.Pages.Base;
-using DorvaLin.Pages.Popups;
 using DorvaLin.Utility;
 
 namespace DorvaLin.App.Pages.Popups

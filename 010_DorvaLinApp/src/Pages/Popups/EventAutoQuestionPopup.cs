@@ -14,7 +14,6 @@ using DorvaLin.App.ViewModels;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Settings.Templates;
 using DorvaLin.Pages.Base;
-using DorvaLin.Pages.Popups;
 
 namespace DorvaLin.App.Pages.Popups
 {

@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls;
 using DorvaLin.App.Controls;
 using DorvaLin.App.ViewModels;
 using DorvaLin.Pages.Base;
-using DorvaLin.Pages.Popups;
 
 namespace DorvaLin.App.Pages.Popups
 {

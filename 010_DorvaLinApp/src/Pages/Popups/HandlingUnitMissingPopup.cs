@@ -2,7 +2,6 @@ using DevExpress.Maui.CollectionView;
 using DorvaLin.App.Pages.ViewCells;
 using DorvaLin.App.Models.App;
 using DorvaLin.App.ViewModels;
-using static DorvaLin.Enumerations.Enum;
 using DorvaLin.App.Models.Templates;
 using DorvaLin.Pages.Base;
 

@@ -3,7 +3,6 @@ using DorvaLin.App.Models.Templates;
 using DorvaLin.App.Pages.Base;
 using DorvaLin.App.Pages.ViewCells;
 using DorvaLin.App.Resources;
-using static DorvaLin.Enumerations.Enum;
 
 namespace DorvaLin.App.Pages.Popups
 {

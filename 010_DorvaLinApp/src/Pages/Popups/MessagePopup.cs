@@ -20,6 +20,11 @@ public class MessagePopup : PopupPageBase
 		
 	}
 
+	public MessagePopup(BaseViewModel viewModel, String title, String message, ECacheStillValidationState validationState)
+		: this(viewModel, title, message)
+	{
+	}
+
     /// <summary>
     /// The closePopupCommand argument is not used; the button binds by the name "closePopupCommand"
     /// on the view model instead.

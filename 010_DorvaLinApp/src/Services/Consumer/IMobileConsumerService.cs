@@ -2,7 +2,6 @@ using PhoneNumbers;
 using DorvaLin.App.Models.Entities;
 using DorvaLin.App.Services.Interfaces;
 using DorvaLin.Models.Metiers;
-using DorvaLin.Models.Metiers.Incomings;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Metiers.Wrappers;
 using DorvaLin.Models.Settings;

@@ -18,10 +18,10 @@ using DorvaLin.App.Models.Entities;
 using DorvaLin.App.Models.Enums;
 using DorvaLin.App.Models.Exceptions;
 using DorvaLin.App.Pages.Popups;
-using DorvaLin.App.Services.BackgroundServices;
 using DorvaLin.App.Services.Interfaces;
 using DorvaLin.App.ViewModels.Locator;
 using DorvaLin.Models;
+using DorvaLin.Models.Metiers;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Metiers.Referentiels;
 using DorvaLin.Models.Metiers.Wrappers;
@@ -993,7 +993,7 @@ namespace DorvaLin.App.Services.Consumer
                 new GatewayApp()
                 {
                     Label = "Gateway Production",
-                    Url = "https://gateway.example/"
+                    Url = Environment.GetEnvironmentVariable("DORVALIN_GATEWAY_URL") ?? "https://gateway.example/"
                 });
         }
 
@@ -2210,7 +2210,7 @@ namespace DorvaLin.App.Services.Consumer
             // Each event is taken off the list before it is handled, so one that fails isn't
             // retried in this pass.
             _currentEventAutoList.RemoveAt(0);
-            if (evt.AskBeforeSend && evt.State == EventAutoState.Pending)
+            if (evt.AskBeforeSend && evt.State == EEventAutoState.Pending)
             {
                 var miss = Missions.Find(miss => miss.Id == evt.MissionId && miss.Status != EMissionStatus.Finished);
                 if (miss != null) { 

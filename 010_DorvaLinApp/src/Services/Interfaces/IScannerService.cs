@@ -1,5 +1,4 @@
 using DorvaLin.Models.Metiers.Enums;
-using DorvaLin.Utility.IOService;
 
 namespace DorvaLin.App.Services.Interfaces;
 public delegate void StatusChangedEventHandler(string message);

@@ -12,6 +12,10 @@ namespace DorvaLin.Models.Metiers.Enums
         /// Set to 3 by hand, the same value ScanMission already has from its position, so the two
         /// are equal.
         /// </summary>
-        ScanThenMission = 3
+        ScanThenMission = 3,
+        Intervention,
+        List,
+        Photo,
+        PhotoThenEvent
     }
 }

@@ -14,7 +14,13 @@ namespace DorvaLin.Models.Metiers.Enums
     public enum EMissionEventStateType
     {
         START,
-        END
+        END,
+        Start,
+        End,
+        Begun,
+        Finished,
+        on_mission_start,
+        on_mission_end
     }
 
     public enum EMissionType
@@ -25,7 +31,30 @@ namespace DorvaLin.Models.Metiers.Enums
         END,
         RELAY,
         POINT,
-        DOCK
+        DOCK,
+        Affretement,
+        BreakTime,
+        Charg,
+        Chargement,
+        CHG,
+        COLLECTING,
+        Decharg,
+        Delegation,
+        Delivery,
+        DELIVERY_MISSION,
+        FTL_Loading,
+        FTL_Unloading,
+        LIV,
+        Loading,
+        OUVR,
+        Pickup,
+        Standard,
+        StArr,
+        StDep,
+        Unknown,
+        unknown,
+        Unloading,
+        Waiting
     }
 
     /// <summary>
@@ -36,7 +65,13 @@ namespace DorvaLin.Models.Metiers.Enums
         None,
         Permitted,
         Mandatory,
-        NotNull
+        NotNull,
+        Required,
+        Optional,
+        Conditional,
+        Ignored,
+        NEEDED,
+        NOT_NEEDED
     }
 
     public enum ETypeField
@@ -50,6 +85,26 @@ namespace DorvaLin.Models.Metiers.Enums
         Hidden,
         Picture,
         Signature,
-        Ecmr
+        Ecmr,
+        Bool,
+        CompositeObject,
+        DateTime,
+        DOUBLE,
+        DynamAbstract,
+        DynamHeader,
+        DynamLabel,
+        DynamProgress,
+        Email,
+        Hide,
+        IMG,
+        Integer,
+        Label,
+        NUMERIC,
+        Photo,
+        SIGN,
+        STRINGAREA,
+        TEXT,
+        UploadDoc,
+        Barcode
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DorvaLin.Utility;
 
 namespace DorvaLin.Models.Metiers.Missions
@@ -8,6 +9,7 @@ namespace DorvaLin.Models.Metiers.Missions
     /// </summary>
     public class Article
     {
+        public string Code { get; set; }
         public string Label { get; set; }   //  Texte technique, libre 
         public string ArticleCode { get; set; }   
         public string ArticleCodeDetail { get; set; }
@@ -46,5 +48,23 @@ namespace DorvaLin.Models.Metiers.Missions
         /// Null when the goods have no expiry date.
         /// </summary>
         public DateTime? ExpiryDate { get; set; }
+
+        /// <summary>
+        /// Dangerous goods class, number and letter of the goods.
+        /// </summary>
+        public string Class { get; set; }
+        public string Number { get; set; }
+        public string Letter { get; set; }
+
+        public int Pallets { get; set; }
+        public int GroundPallets { get; set; }
+        public int ParcelsQuantity { get; set; }
+        public int HandlingUnitQuantity { get; set; }
+        public double WeightKg { get; set; }
+        public double WeightTon { get; set; }
+        /// <summary>
+        /// Custom quantities by position, as in TransportParameters.
+        /// </summary>
+        public List<double?> CustomQuantity { get; set; }
     }
 }

@@ -8,6 +8,17 @@ namespace DorvaLin.Models.Metiers.Missions
     /// </summary>
     public class HandlingUnit
     {
+        /// <summary>
+        /// Barcode the driver scans; Group gathers units handled together.
+        /// </summary>
+        public string Code { get; set; }
+        public string Label { get; set; }
+        public string Group { get; set; }
+        public double Height { get; set; }
+        public double Length { get; set; }
+        public double Width { get; set; }
+        public double WeightKg { get; set; }
+
         public string Type { get; set; }
         public string Brand { get; set; }
 

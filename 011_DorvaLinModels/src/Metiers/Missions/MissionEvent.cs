@@ -10,6 +10,7 @@ namespace DorvaLin.Models.Metiers.Missions
     public class MissionEvent : EventBase
     {
         public int MissionId { get; set; }
+        public string Comment { get; set; }
         public string Signatory { get; set; }
         public List<String> EcmrDocSigned { get; set; }
 

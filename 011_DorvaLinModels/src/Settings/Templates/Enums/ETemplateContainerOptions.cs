@@ -19,7 +19,15 @@ namespace DorvaLin.Models.Settings.Templates.Enums
         IconTopLeft,
         IconTopRight,
         IconMiddleLeft,
-        IconMiddleRight
+        IconMiddleRight,
+        MissionStep,
+        MissionDates,
+        MissionCustomValues,
+        DeelegationAffretement,
+        MISSION_TITLE_TYPE,
+        MISSION_ADDRESS_NAME,
+        MISSION_DATESTART_START,
+        MISSION_INFORMATION
     }
 
     public enum ETemplateItemAlignmentOptions
@@ -27,6 +35,7 @@ namespace DorvaLin.Models.Settings.Templates.Enums
         Left,
         Center,
         Right,
-        Justify
+        Justify,
+        None
     }
 }

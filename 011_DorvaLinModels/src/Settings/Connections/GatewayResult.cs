@@ -1,0 +1,9 @@
+namespace DorvaLin.Models.Settings.Connections
+{
+    /// <summary>
+    /// Answer of the gateway directory; no field of it is read yet.
+    /// </summary>
+    public class GatewayResult
+    {
+    }
+}
