@@ -83,6 +83,7 @@ namespace Android.App
                     running.Add(this);
         }
 
+        protected virtual void OnStart() { }
         protected virtual void OnNewIntent(Intent intent) { }
         protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
         protected virtual void OnResume() { }
@@ -99,8 +100,6 @@ namespace Android.App
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
 
         public void RunOnUiThread(Action action) => UiThread.Run(action);
-
-        public void Finish() => OnDestroy();
 
         /// <summary>A running single-top activity of the intent's class gets it in OnNewIntent; otherwise a
         /// new activity of that class is created with it. An intent for no class here has no activity.</summary>
@@ -158,14 +157,6 @@ namespace Android.App
     {
         Redelivery = 1,
         Retry = 2,
-    }
-
-    [Flags]
-    public enum ActivityFlags
-    {
-        SingleTop = 0x20000000,
-        NewTask = 0x10000000,
-        ClearTop = 0x04000000,
     }
 
     [Flags]
@@ -270,9 +261,6 @@ namespace Android.App
             }
         }
 
-        public void Set([GeneratedEnum] AlarmType type, long triggerAtMillis, PendingIntent operation) =>
-            Schedule(operation, DueIn(type, triggerAtMillis), 0);
-
         public void SetAndAllowWhileIdle([GeneratedEnum] AlarmType type, long triggerAtMillis, PendingIntent operation) =>
             Schedule(operation, DueIn(type, triggerAtMillis), 0);
 
@@ -361,12 +349,6 @@ namespace Android.App
             lock (posted)
                 posted[id] = notification;
             Console.WriteLine($"[notification {id}] {notification.ContentTitle}: {notification.ContentText}");
-        }
-
-        public void Cancel(int id)
-        {
-            lock (posted)
-                posted.Remove(id);
         }
     }
 

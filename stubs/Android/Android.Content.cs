@@ -41,6 +41,7 @@ namespace Android.Content
         public virtual Context BaseContext => this;
         public virtual string PackageName => "com.fennolix.dorvalin";
         public virtual Resources Resources => resources;
+        public virtual ContentResolver ContentResolver { get; } = new ContentResolver();
 
         public virtual Java.Lang.Object GetSystemService(string name) =>
             systemServices.TryGetValue(name, out var service) ? service : null;
@@ -61,7 +62,7 @@ namespace Android.Content
         }
 
         /// <summary>An explicit intent reaches a new instance of its receiver class; any intent reaches the
-        /// registered receivers whose filter matches it. Delivered on the sender's thread.</summary>
+        /// registered receivers whose filter matches it. Receivers run on the UI thread.</summary>
         public virtual void SendBroadcast(Intent intent)
         {
             var targets = new List<BroadcastReceiver>();
@@ -70,7 +71,7 @@ namespace Android.Content
             lock (receivers)
                 targets.AddRange(receivers.Where(r => r.Filter.Matches(intent)).Select(r => r.Receiver));
             foreach (var receiver in targets)
-                receiver.OnReceive(ApplicationContext, intent);
+                UiThread.Run(() => receiver.OnReceive(ApplicationContext, intent));
         }
 
         public virtual ComponentName StartService(Intent service)
@@ -125,12 +126,25 @@ namespace Android.Content
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
+    [Flags]
+    public enum ActivityFlags
+    {
+        SingleTop = 0x20000000,
+        NewTask = 0x10000000,
+        ClearTop = 0x04000000,
+    }
+
     [Register("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         protected BroadcastReceiver() { }
         protected BroadcastReceiver(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract void OnReceive(Context context, Intent intent);
+    }
+
+    [Register("android/content/ContentResolver", DoNotGenerateAcw = true)]
+    public class ContentResolver : Java.Lang.Object
+    {
     }
 
     [Register("android/content/IntentFilter", DoNotGenerateAcw = true)]
@@ -209,18 +223,11 @@ namespace Android.Content
 
         public Intent PutExtra(string name, string value) => Put(name, value);
         public Intent PutExtra(string name, bool value) => Put(name, value);
-        public Intent PutExtra(string name, int value) => Put(name, value);
-        public Intent PutExtra(string name, long value) => Put(name, value);
         public Intent PutExtra(string name, Bundle value) => Put(name, value);
-        public Intent PutExtra(string name, string[] value) => Put(name, value);
-        public Intent PutExtras(Bundle value) { foreach (var key in value.KeySet()) Put(key, value.Get(key)); return this; }
         public Intent PutStringArrayListExtra(string name, IList<string> value) => Put(name, value?.ToList());
 
         public bool HasExtra(string name) => extras?.ContainsKey(name) ?? false;
         public string GetStringExtra(string name) => extras?.GetString(name);
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras?.Get(name) is bool b ? b : defaultValue;
-        public int GetIntExtra(string name, int defaultValue) => extras?.Get(name) is int i ? i : defaultValue;
-        public IList<string> GetStringArrayListExtra(string name) => extras?.GetStringArrayList(name);
 
         /// <summary>Two intents name the same PendingIntent when action, target and categories match.</summary>
         internal string FilterKey => $"{Action}|{Component?.ClassName}|{string.Join(",", categories.OrderBy(c => c))}";

@@ -41,7 +41,6 @@ namespace Android.Graphics
             CompressFormat(SKEncodedImageFormat format) { Format = format; }
             public static CompressFormat Jpeg { get; } = new CompressFormat(SKEncodedImageFormat.Jpeg);
             public static CompressFormat Png { get; } = new CompressFormat(SKEncodedImageFormat.Png);
-            public static CompressFormat Webp { get; } = new CompressFormat(SKEncodedImageFormat.Webp);
         }
 
         public sealed class Config : Java.Lang.Object
@@ -59,12 +58,6 @@ namespace Android.Graphics
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
         {
             var pixels = SKBitmap.Decode(new ReadOnlySpan<byte>(data, offset, length));
-            return pixels == null ? null : new Bitmap(pixels);
-        }
-
-        public static Bitmap DecodeFile(string pathName)
-        {
-            var pixels = SKBitmap.Decode(pathName);
             return pixels == null ? null : new Bitmap(pixels);
         }
     }
@@ -135,12 +128,33 @@ namespace Android.Graphics
     [Register("android/graphics/Rect", DoNotGenerateAcw = true)]
     public sealed class Rect : Java.Lang.Object
     {
-        public Rect() { }
-        public Rect(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
         public Rect(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public int Left { get; set; }
-        public int Top { get; set; }
-        public int Right { get; set; }
-        public int Bottom { get; set; }
+    }
+    [Register("android/graphics/Matrix", DoNotGenerateAcw = true)]
+    public class Matrix : Java.Lang.Object
+    {
+        public Matrix() { }
+        public Matrix(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/graphics/Point", DoNotGenerateAcw = true)]
+    public class Point : Java.Lang.Object
+    {
+        public Point() { }
+        public Point(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/graphics/PointF", DoNotGenerateAcw = true)]
+    public class PointF : Java.Lang.Object
+    {
+        public PointF() { }
+        public PointF(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/graphics/RectF", DoNotGenerateAcw = true)]
+    public class RectF : Java.Lang.Object
+    {
+        public RectF() { }
+        public RectF(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

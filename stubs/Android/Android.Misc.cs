@@ -1,5 +1,6 @@
 // Stands in for the Android runtime's smaller namespaces the app calls: Android.Util,
-// Android.Views, Android.Widget, Android.Media, Android.Net, Android.Provider and Android.Manifest.
+// Android.Views, Android.Widget, Android.Media, Android.Net, Android.Provider, Android.Manifest and
+// AndroidX.Lifecycle; views are peers only, there is no screen.
 // The display is a fixed phone screen; a ringtone prints that it plays.
 using System;
 using Android.Runtime;
@@ -46,8 +47,56 @@ namespace Android.Util
     }
 }
 
+namespace Android.Util
+{
+    [Register("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
+    public interface IAttributeSet : IJavaObject
+    {
+    }
+
+    [Register("android/util/Size", DoNotGenerateAcw = true)]
+    public sealed class Size : Java.Lang.Object
+    {
+        public Size(int width, int height) { Width = width; Height = height; }
+        public Size(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public int Width { get; }
+        public int Height { get; }
+    }
+
+    [Register("android/util/Range", DoNotGenerateAcw = true)]
+    public sealed class Range : Java.Lang.Object
+    {
+        public Range(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
+
 namespace Android.Views
 {
+    [Register("android/view/View", DoNotGenerateAcw = true)]
+    public class View : Java.Lang.Object
+    {
+        public View(Android.Content.Context context) { }
+        protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/view/ViewGroup", DoNotGenerateAcw = true)]
+    public abstract class ViewGroup : View
+    {
+        public ViewGroup(Android.Content.Context context) : base(context) { }
+        protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/view/GestureDetector", DoNotGenerateAcw = true)]
+    public class GestureDetector : Java.Lang.Object
+    {
+        protected GestureDetector(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("android/view/GestureDetector$OnDoubleTapListener", "", "Android.Views.GestureDetector/IOnDoubleTapListenerInvoker")]
+        public interface IOnDoubleTapListener : IJavaObject
+        {
+        }
+    }
+
     [Register("android/view/WindowManager", "", "Android.Views.IWindowManagerInvoker")]
     public interface IWindowManager : IJavaObject
     {
@@ -68,6 +117,21 @@ namespace Android.Views
 
 namespace Android.Widget
 {
+    [Register("android/widget/FrameLayout", DoNotGenerateAcw = true)]
+    public class FrameLayout : Android.Views.ViewGroup
+    {
+        public FrameLayout(Android.Content.Context context) : base(context) { }
+        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/widget/ImageView", DoNotGenerateAcw = true)]
+    public class ImageView : Android.Views.View
+    {
+        public ImageView(Android.Content.Context context) : base(context) { }
+        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        protected virtual bool SetFrame(int l, int t, int r, int b) => false;
+    }
+
     [Register("android/widget/Toast", DoNotGenerateAcw = true)]
     public class Toast : Java.Lang.Object
     {
@@ -94,6 +158,20 @@ namespace Android.Provider
     [Register("android/provider/Settings", DoNotGenerateAcw = true)]
     public class Settings : Java.Lang.Object
     {
+        /// <summary>The device's secure settings: its id is made from the machine's own id.</summary>
+        public class Secure : Java.Lang.Object
+        {
+            public const string AndroidId = "android_id";
+
+            public static string GetString(Android.Content.ContentResolver resolver, string name)
+            {
+                if (name != AndroidId)
+                    return null;
+                var machine = System.IO.File.Exists("/etc/machine-id") ? System.IO.File.ReadAllText("/etc/machine-id").Trim() : Environment.MachineName;
+                var hash = System.Security.Cryptography.SHA256.HashData(System.Text.Encoding.UTF8.GetBytes(machine));
+                return Convert.ToHexString(hash, 0, 8).ToLowerInvariant();
+            }
+        }
     }
 }
 
@@ -120,5 +198,13 @@ namespace Android.Media
         readonly Android.Net.Uri uri;
         internal Ringtone(Android.Net.Uri uri) { this.uri = uri; }
         public void Play() => Console.WriteLine("[ringtone] " + uri);
+    }
+}
+
+namespace AndroidX.Lifecycle
+{
+    [Register("androidx/lifecycle/LifecycleOwner", "", "AndroidX.Lifecycle.ILifecycleOwnerInvoker")]
+    public interface ILifecycleOwner : IJavaObject
+    {
     }
 }

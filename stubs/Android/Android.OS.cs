@@ -32,14 +32,11 @@ namespace Android.OS
         public void PutBundle(string key, Bundle value) => Put(key, value);
         public void PutStringArray(string key, string[] value) => Put(key, value);
         public void PutParcelableArray(string key, IParcelable[] value) => Put(key, value);
-        public void PutStringArrayList(string key, IList<string> value) => Put(key, value?.ToList());
         public void Remove(string key) { lock (values) values.Remove(key); }
         public bool ContainsKey(string key) { lock (values) return values.ContainsKey(key); }
         public ICollection<string> KeySet() { lock (values) return values.Keys.ToList(); }
 
         public string GetString(string key) => Get(key) as string;
-        public Bundle GetBundle(string key) => Get(key) as Bundle;
-        public string[] GetStringArray(string key) => Get(key) as string[];
         public IList<string> GetStringArrayList(string key) => Get(key) as IList<string>;
     }
 
@@ -88,7 +85,6 @@ namespace Android.OS
             int holds;
             internal WakeLock(string tag) { Tag = tag; }
             public string Tag { get; }
-            public bool IsHeld => holds > 0;
             public void Acquire() => System.Threading.Interlocked.Increment(ref holds);
             public void Release()
             {

@@ -42,6 +42,7 @@ namespace Android.Runtime
     {
         public string Type { get; set; }
         public string[] Fields { get; set; }
+        public bool Flag { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field)]
@@ -109,9 +110,6 @@ namespace Android.Runtime
         public static void CallVoidMethod(IntPtr handle, IntPtr method) { }
         public static void CallVoidMethod(IntPtr handle, IntPtr method, JValue* parameters) { }
         public static void CallVoidMethod(IntPtr handle, IntPtr method, params JValue[] parameters) { }
-        public static IntPtr CallObjectMethod(IntPtr handle, IntPtr method, JValue* parameters) => IntPtr.Zero;
-        public static bool CallBooleanMethod(IntPtr handle, IntPtr method, JValue* parameters) => false;
-        public static int CallIntMethod(IntPtr handle, IntPtr method, JValue* parameters) => 0;
 
         /// <summary>An array handed to Java is copied into the table; reading it back copies it out.</summary>
         public static IntPtr NewArray<T>(T[] array) => array == null ? IntPtr.Zero : PeerTable.Add(array.Clone());
@@ -142,6 +140,9 @@ namespace Android.Runtime
             if (PeerTable.Value(dest) is Array array && src != null)
                 Array.Copy(src, array, Math.Min(array.Length, src.Length));
         }
+
+        public static void CopyArray<T>(IntPtr src, T[] dest) => CopyArray(src, (Array)dest);
+        public static void CopyArray<T>(T[] src, IntPtr dest) => CopyArray((Array)src, dest);
     }
 
     /// <summary>A java.util.List: here a managed list behind a handle.</summary>

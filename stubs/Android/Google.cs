@@ -1,6 +1,6 @@
 // Stands in for the Android runtime's Google Play parts: Android.Gms.Tasks, Firebase and
 // Firebase.Messaging (the token is made on the device and handed to the success listeners), and
-// Google.Android.Material's namespace the app imports.
+// Google.Android.Material's namespace the app imports. The device has Google Play services.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -21,14 +21,27 @@ namespace Android.Gms.Tasks
         readonly Java.Lang.Object result;
         internal Task(Java.Lang.Object result) { this.result = result; }
 
-        public bool IsSuccessful => true;
-        public Java.Lang.Object Result => result;
-
         public Task AddOnSuccessListener(IOnSuccessListener listener)
         {
             Android.App.UiThread.Run(() => listener.OnSuccess(result));
             return this;
         }
+    }
+}
+
+namespace Android.Gms.Common
+{
+    public class ConnectionResult : Java.Lang.Object
+    {
+        public const int Success = 0;
+    }
+
+    /// <summary>The stand-in device has Google Play services.</summary>
+    [Register("com/google/android/gms/common/GoogleApiAvailability", DoNotGenerateAcw = true)]
+    public class GoogleApiAvailability : Java.Lang.Object
+    {
+        public static GoogleApiAvailability Instance { get; } = new GoogleApiAvailability();
+        public virtual int IsGooglePlayServicesAvailable(Context context) => ConnectionResult.Success;
     }
 }
 

@@ -1,4 +1,4 @@
-// Stands in for the Android runtime's java.lang, java.util, java.io, java.math and java.text
+// Stands in for the Android runtime's java.lang, java.util, java.sql, java.io, java.math and java.text
 // peers. There is no JVM: an object is a managed peer behind a handle (see Java.Interop.cs).
 using System;
 using Android.Runtime;
@@ -88,9 +88,7 @@ namespace Java.Lang
         readonly bool value;
         public Boolean(bool value) { this.value = value; }
         public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public bool BooleanValue() => value;
         public override string ToString() => value ? "true" : "false";
-        public static explicit operator bool(Boolean value) => value.value;
     }
 
     [Register("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -99,10 +97,7 @@ namespace Java.Lang
         readonly int value;
         public Integer(int value) { this.value = value; }
         public Integer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public int IntValue() => value;
-        public static Integer ValueOf(int value) => new Integer(value);
         public override string ToString() => value.ToString();
-        public static explicit operator int(Integer value) => value.value;
     }
 
     [Register("java/lang/Long", DoNotGenerateAcw = true)]
@@ -111,9 +106,7 @@ namespace Java.Lang
         readonly long value;
         public Long(long value) { this.value = value; }
         public Long(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public long LongValue() => value;
         public override string ToString() => value.ToString();
-        public static explicit operator long(Long value) => value.value;
     }
 
     [Register("java/lang/Float", DoNotGenerateAcw = true)]
@@ -122,9 +115,7 @@ namespace Java.Lang
         readonly float value;
         public Float(float value) { this.value = value; }
         public Float(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public float FloatValue() => value;
         public override string ToString() => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        public static explicit operator float(Float value) => value.value;
     }
 
     [Register("java/lang/Double", DoNotGenerateAcw = true)]
@@ -133,9 +124,7 @@ namespace Java.Lang
         readonly double value;
         public Double(double value) { this.value = value; }
         public Double(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public double DoubleValue() => value;
         public override string ToString() => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        public static explicit operator double(Double value) => value.value;
     }
 
     [Register("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -151,8 +140,7 @@ namespace Java.Lang
         Class(Type type) { this.type = type; }
         public Class(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public static Class FromType(Type type) => new Class(type);
-        public string CanonicalName => type?.FullName;
-        public string Name => type?.FullName;
+        public string CanonicalName => type == null ? null : Android.Content.JavaNames.Of(type);
     }
 
     [Register("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -260,7 +248,6 @@ namespace Java.IO
         public File(string pathname) { Path = pathname; }
         public File(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public string Path { get; }
-        public string AbsolutePath => Path == null ? null : System.IO.Path.GetFullPath(Path);
     }
 }
 
@@ -273,7 +260,6 @@ namespace Java.Math
         public BigDecimal(double value) { this.value = (decimal)value; }
         public BigDecimal(string value) { this.value = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture); }
         public BigDecimal(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public double DoubleValue() => (double)value;
         public override string ToString() => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 }

@@ -64,8 +64,6 @@ namespace Microsoft.Maui.ApplicationModel
         {
             public static Context AppContext => Application.Context;
 
-            public static Activity CurrentActivity => activity.Task.IsCompleted ? activity.Task.Result : null;
-
             public static void Init(Activity activity, Bundle bundle) => AndroidPlatformExtensions.activity.TrySetResult(activity);
 
             public static Task<Activity> WaitForActivityAsync(CancellationToken cancelToken = default) =>

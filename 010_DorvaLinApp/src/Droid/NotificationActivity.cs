@@ -42,7 +42,7 @@ namespace DorvaLin.App.Droid
     {
         #region Membres
         static readonly string foregroundChannelId = "DorvaLinForegroundChannelId";
-        private static readonly Context context = Application.Context;
+        private static readonly Context context = Android.App.Application.Context;
         string NotificationRequest = "android.permission.POST_NOTIFICATIONS";
         private int PERMISSION_REQUEST_CODE = 112;
         #endregion

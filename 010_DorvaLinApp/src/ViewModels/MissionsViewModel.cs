@@ -354,7 +354,7 @@ namespace DorvaLin.App.ViewModels
                 Created = DateTimeOffset.Now,
             };
 
-            await _databaseService.AddMissionEvent(missionEvent, (Configuration)_consumerService.UserConfiguration);
+            await _databaseService.AddMissionEvent(missionEvent, _consumerService.UserConfiguration);
 
             evtAutoApp.State = EEventAutoState.Archived;
             _eventAutoManager.Update(evtAutoApp);
@@ -582,7 +582,7 @@ namespace DorvaLin.App.ViewModels
                     _consumerService.SelectedMission.Status = EMissionStatus.Normal;
                     await ReadAutoEventAsync(missionId);
                     _consumerService.SelectedMission.SyncDate = DateTimeOffset.UtcNow;
-                    await _databaseService.UpdateMission(_consumerService.SelectedMission, (Configuration)_consumerService.UserConfiguration);
+                    await _databaseService.UpdateMission(_consumerService.SelectedMission, _consumerService.UserConfiguration);
                 }
             }
             catch (Exception e)
@@ -880,14 +880,14 @@ namespace DorvaLin.App.ViewModels
                     EventDate = DateTimeOffset.Now,
                 };
 
-                await _databaseService.AddMissionEvent(autoMissionEvent, (Configuration)_consumerService.UserConfiguration);
+                await _databaseService.AddMissionEvent(autoMissionEvent, _consumerService.UserConfiguration);
                 MissionApp updatedMission = _consumerService.Missions.FirstOrDefault(miss => miss.Id == missionId);
 
 
                 if (updatedMission != null)
                 {
                     updatedMission.UpdatedDate = DateTimeOffset.UtcNow;
-                    await _databaseService.UpdateMission(updatedMission, (Configuration)_consumerService.UserConfiguration);
+                    await _databaseService.UpdateMission(updatedMission, _consumerService.UserConfiguration);
                 }
                 await _consumerService.ProcessMissionEvents();
             }
@@ -915,13 +915,13 @@ namespace DorvaLin.App.ViewModels
                     Created = DateTimeOffset.Now,
                     EventDate = DateTimeOffset.Now,
                 };
-                await _databaseService.AddMissionEvent(autoMissionEvent, (Configuration)_consumerService.UserConfiguration);
+                await _databaseService.AddMissionEvent(autoMissionEvent, _consumerService.UserConfiguration);
                 MissionApp updatedMission = _consumerService.Missions.FirstOrDefault(miss => miss.Id == missionId);
 
                 if (updatedMission != null)
                 {
                     updatedMission.UpdatedDate = DateTimeOffset.UtcNow;
-                    await _databaseService.UpdateMission(updatedMission, (Configuration)_consumerService.UserConfiguration);
+                    await _databaseService.UpdateMission(updatedMission, _consumerService.UserConfiguration);
                 }
                 await _consumerService.ProcessMissionEvents();
             }

@@ -87,7 +87,7 @@ namespace DorvaLin.App.Droid.Services
             // saturation in the colour filter renders the image in grey.
             Bitmap bmpMonochrome = Bitmap.CreateBitmap(bitmap.Width, height, Bitmap.Config.Rgb565);
             Canvas canvas = new Canvas(bmpMonochrome);
-            Paint paint = new Paint();
+            Android.Graphics.Paint paint = new Android.Graphics.Paint();
             ColorMatrix ma = new ColorMatrix();
             ma.SetSaturation(0);
             ColorMatrixColorFilter filter = new ColorMatrixColorFilter(ma);

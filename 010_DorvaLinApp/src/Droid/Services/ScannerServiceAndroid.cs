@@ -18,6 +18,7 @@ namespace DorvaLin.App.Droid.Services
         public event DataReadEventHandler DataRead;
 
         private MainActivity _context;
+        private ScanReceiver _scanReceiver;
         private string scannedData = string.Empty;
         private bool canDetect;
         private bool skipNext;
@@ -45,12 +46,30 @@ namespace DorvaLin.App.Droid.Services
             _context = (MainActivity) context;
         }
 
+        /// <summary>
+        /// Scans and status replies reach the app only through this receiver, registered while
+        /// the scanner is started.
+        /// </summary>
         public void Start()
         {
+            if (_scanReceiver == null)
+            {
+                IntentFilter filter = new IntentFilter();
+                filter.AddAction(ScanReceiver.IntentAction);
+                filter.AddAction(ScanServiceConstants.RESULT_ACTION);
+                filter.AddCategory(ScanReceiver.IntentCategory);
+                _scanReceiver = new ScanReceiver(this);
+                _context.RegisterReceiver(_scanReceiver, filter);
+            }
         }
 
         public void Stop()
         {
+            if (_scanReceiver != null)
+            {
+                _context.UnregisterReceiver(_scanReceiver);
+                _scanReceiver = null;
+            }
         }
 
         /// <summary>

@@ -248,7 +248,7 @@ namespace DorvaLin.App.Droid.Services
             if (ZaldaZaBackground.IsServiceAvailable(Android.App.Application.Context))
             {
                 LoginCredentials credentials = new LoginCredentials(this.username, this.password, "");
-                AddObservationParams param = new AddObservationParams(observ, new List<Org.Zaldaza.Sdk.Model.Attachment>(), "Test Author Name");
+                AddObservationParams param = new AddObservationParams(observ, new List<Org.Zaldaza.Sdk.Model.Params.Attachment>(), "Test Author Name");
 
                 try
                 {

@@ -170,6 +170,85 @@ namespace DorvaLin.App.Models.App
         }
 
         /// <summary>
+        /// Fills the row from the mission, its trip and its order; each container of the template
+        /// goes to the place of the card that its identifier names.
+        /// </summary>
+        public MissionViewCell(DisplayTemplate template, IMission missionSource, ITrip tripSource, ITransportationOrder orderSource)
+        {
+            Id = missionSource.Id;
+            MissionOrder = missionSource.Order;
+            TripId = missionSource.TripId;
+            DateStart = missionSource.DateStart;
+            TripDateStart = tripSource?.DateStart ?? default;
+            if (missionSource is MissionApp missionApp)
+            {
+                _Status = missionApp.Status;
+                UpdatedDate = missionApp.UpdatedDate;
+            }
+            CallingNumber = string.IsNullOrEmpty(missionSource.Contact?.CellPhoneNumber) ? missionSource.Contact?.PhoneNumber : missionSource.Contact.CellPhoneNumber;
+            MailingAddress = missionSource.Contact?.EmailAddress;
+            if (missionSource.Address != null && (missionSource.Address.Latitude != 0 || missionSource.Address.Longitude != 0))
+            {
+                Location = new DorvaLin.Models.Metiers.Missions.Location { Latitude = missionSource.Address.Latitude, Longitude = missionSource.Address.Longitude };
+                GPSLocation = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1}", Location.Latitude, Location.Longitude);
+            }
+            HasHazardous = orderSource?.HasHazardousMaterials == true || orderSource?.HazardousProducts?.Count > 0;
+            HasMemo = missionSource.Memo?.Count > 0 || orderSource?.Memo?.Count > 0;
+            if (orderSource != null)
+            {
+                checkSecurityDocument(missionSource, orderSource);
+            }
+            CanSeeStartEvent = true;
+            CanSeeEndEvent = true;
+
+            CellTopLeft = new List<TemplatedText>();
+            CellTopRight = new List<TemplatedText>();
+            CellBottomLeft = new List<TemplatedText>();
+            CellBottomRight = new List<TemplatedText>();
+            var missionDataModelService = IPlatformApplication.Current.Services.GetService<IMissionDataModelService>();
+            template?.Containers?.Where(container => container.Items != null).ForEach(container =>
+            {
+                var texts = fillinTemplates(container.Items, missionSource, tripSource, orderSource, missionDataModelService);
+                string icon = texts.FirstOrDefault()?.Value;
+                switch (container.Identifier)
+                {
+                    case ETemplateContainerOptions.TextTopLeft:
+                    case ETemplateContainerOptions.TextTop:
+                    case ETemplateContainerOptions.MissionDates:
+                    case ETemplateContainerOptions.MISSION_DATESTART_START:
+                        CellTopLeft.AddRange(texts); break;
+                    case ETemplateContainerOptions.TextTopRight:
+                    case ETemplateContainerOptions.MissionStep:
+                    case ETemplateContainerOptions.MISSION_ADDRESS_NAME:
+                        CellTopRight.AddRange(texts); break;
+                    case ETemplateContainerOptions.TextBottomLeft:
+                    case ETemplateContainerOptions.TextBottom:
+                    case ETemplateContainerOptions.TextMiddleLeft:
+                        CellBottomLeft.AddRange(texts); break;
+                    case ETemplateContainerOptions.TextBottomRight:
+                    case ETemplateContainerOptions.TextMiddleRight:
+                    case ETemplateContainerOptions.MissionCustomValues:
+                    case ETemplateContainerOptions.MISSION_INFORMATION:
+                        CellBottomRight.AddRange(texts); break;
+                    // Icon places take the first text, a mission type that the converters turn
+                    // into the type's image and colour.
+                    case ETemplateContainerOptions.IconTopLeft:
+                    case ETemplateContainerOptions.IconMiddleLeft:
+                    case ETemplateContainerOptions.DeelegationAffretement:
+                    case ETemplateContainerOptions.MISSION_TITLE_TYPE:
+                        IconTopLeft = icon; break;
+                    case ETemplateContainerOptions.IconTopRight:
+                    case ETemplateContainerOptions.IconMiddleRight:
+                        IconTopRight = icon; break;
+                    case ETemplateContainerOptions.IconBottomLeft:
+                        IconBottomLeft = icon; break;
+                    case ETemplateContainerOptions.IconBottomRight:
+                        IconBottomRight = icon; break;
+                }
+            });
+        }
+
+        /// <summary>
         /// Options come as comma-separated name=value pairs, and the name match ignores case.
         /// </summary>
         private void evaluateOptions(string options)

@@ -8,6 +8,7 @@ namespace DorvaLin.App.Models.Enums
         New,
         Normal,
         Started,
-        Finished
+        Finished,
+        Programmed
     }
 }

@@ -60,7 +60,7 @@ namespace DorvaLin.App.Models.Extensions
 			// column.
 			if(modelEntity.LocationLatitude != 0 && modelEntity.LocationLongitude != 0)
             {
-				evt.ScanLocation = new Location()
+				evt.ScanLocation = new DorvaLin.Models.Metiers.Missions.Location()
 				{
 					Latitude = modelEntity.LocationLatitude,
 					Longitude = modelEntity.LocationLongitude,

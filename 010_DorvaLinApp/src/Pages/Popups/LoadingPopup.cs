@@ -16,7 +16,7 @@ public class LoadingPopup : PopupPageBase
 	/// <summary>
 	/// alpha is accepted but never used in the code shown here.
 	/// </summary>
-	public LoadingPopup(String message, Int32 alpha = 255)
+	public LoadingPopup(String message = "", Int32 alpha = 255)
 	{
 
         var activity = new ActivityIndicator();

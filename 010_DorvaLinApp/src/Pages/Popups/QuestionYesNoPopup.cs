@@ -45,7 +45,7 @@ public class QuestionYesNoPopup : PopupPageBase
             InnerGrid.Add(questionTitle);
         }
 
-        var label = new XLabel(style: "PopupDialogBodyLabelStyle")
+        var label = new XLabel(styleclass: "PopupDialogBodyLabelStyle")
         {
             Text = viewModel.QuestionLabel,
             Margin = new Thickness(10),

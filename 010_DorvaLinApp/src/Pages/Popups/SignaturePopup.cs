@@ -19,7 +19,7 @@ public class SignaturePopup : PopupPageBase
     {
         BindingContext = signatureWrapperVm;
 
-        var title = new XLabel(style: "TitleLabelStyle")
+        var title = new XLabel(styleclass: "TitleLabelStyle")
         {
             Text = App.GetStringResource("Popup_Signature_Title"),
         };

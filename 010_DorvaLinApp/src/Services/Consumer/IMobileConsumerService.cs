@@ -59,7 +59,7 @@ namespace DorvaLin.App.Services.Consumer
         Task GcuSendResponse(bool accepted);
         Task<DatasourceApp> GetDatasourcePicker(string dataSourceName);
         Task<DatasourceApp> RefreshDatasourcePicker(string dataSourceName);
-        Task AfterConnect(bool mustReset);
+        Task AfterConnect(bool mustReset = false);
         Task<bool> Disconnect();
         Task<bool> AutoLogin();
         void Start();

@@ -1,0 +1,38 @@
+// Stands in for the binding of Dynamsoft's CodeParser (Com.Dynamsoft.Dcp), which this project does not
+// hold: only the result item type that the capture router's MAUI layer casts its items to.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dynamsoft.Dcp {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.dynamsoft.dcp']/class[@name='ParsedResultItem']"
+	[global::Android.Runtime.Register ("com/dynamsoft/dcp/ParsedResultItem", DoNotGenerateAcw=true)]
+	public class ParsedResultItem : global::Com.Dynamsoft.Core.Basic_structures.CapturedResultItem {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/dynamsoft/dcp/ParsedResultItem", typeof (ParsedResultItem));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ParsedResultItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
