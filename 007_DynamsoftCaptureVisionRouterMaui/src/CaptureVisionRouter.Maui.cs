@@ -28,7 +28,7 @@ public class CaptureVisionRouterModule
 /// </summary>
 public class CapturedResult
 {
-    private Android.Runtime.IJavaObject? _nativeCapturedResult;
+    private global::Android.Runtime.IJavaObject? _nativeCapturedResult;
 
     private void addDbrItems(List<CapturedResultItem> items, Com.Dynamsoft.Core.Basic_structures.CapturedResultItem nativeCapturedResultItem)
     {

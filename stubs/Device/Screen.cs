@@ -210,7 +210,7 @@ sealed class Screen
                 if (!Touch(verb, v)) return $"line {number} can't be {(verb == "tap" ? "tapped" : "long pressed")}";
                 break;
             case ("type", SearchBar sb): sb.Text = argument; sb.OnSearchButtonPressed(); break;
-            case ("type", InputView input): input.Text = argument; if (input is Entry en) en.SendCompleted(); break;
+            case ("type", InputView input): input.Text = argument; break;
             case ("type", DatePicker dp): dp.Date = DateTime.Parse(argument, CultureInfo.InvariantCulture); break;
             case ("type", TimePicker tp): tp.Time = TimeSpan.Parse(argument, CultureInfo.InvariantCulture); break;
             case ("pick", Picker p):
