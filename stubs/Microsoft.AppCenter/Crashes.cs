@@ -8,6 +8,6 @@ public static class Crashes
 {
     public static void TrackError(Exception exception, IDictionary<string, string> properties = null, params ErrorAttachmentLog[] attachments)
     {
-        Console.WriteLine($"[AppCenter] TrackError {exception?.GetType().Name}: {exception?.Message} {AppCenter.Format(properties)} attachments: {attachments?.Length ?? 0}");
+        Console.WriteLine($"[AppCenter] TrackError {exception?.GetType().Name}: {exception?.Message} {AppCenter.Format(properties)} attachments: {attachments?.Length ?? 0}\n{exception?.StackTrace}");
     }
 }

@@ -222,6 +222,7 @@ namespace DorvaLin.Service.Consumer.Mock
                 Wrappings = getWrappings(),
                 Events = getEventsList(),
                 Templates = getTemplates(),
+                DetailTemplates = getDetailTemplates(),
                 Company = new Company
                 {
                     Code = connAuth.GatewayCode,

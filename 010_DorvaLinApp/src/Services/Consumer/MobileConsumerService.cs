@@ -1099,9 +1099,7 @@ namespace DorvaLin.App.Services.Consumer
             }
             try
             {
-                // The returned task is not awaited, so the token check below may see the previous
-                // token.
-                TokenService.AuthenticateUserAsync(username, paswd);
+                TokenService.AuthenticateUserAsync(username, paswd).ConfigureAwait(false).GetAwaiter().GetResult();
 
                 if ((TokenService.Token == null || String.IsNullOrEmpty(TokenService.Token.AccessToken)))
                 {
