@@ -267,6 +267,13 @@ namespace Android.App
         public void SetInexactRepeating([GeneratedEnum] AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) =>
             Schedule(operation, DueIn(type, triggerAtMillis), intervalMillis);
 
+        internal void CancelAll()
+        {
+            lock (alarms)
+                foreach (var operation in alarms.Keys.ToList())
+                    Cancel(operation);
+        }
+
         public void Cancel(PendingIntent operation)
         {
             lock (alarms)

@@ -108,6 +108,15 @@ namespace Android.Content
             return true;
         }
 
+        internal static void KillProcess()
+        {
+            lock (receivers)
+                receivers.Clear();
+            lock (services)
+                services.Clear();
+            ((AlarmManager)systemServices[AlarmService]).CancelAll();
+        }
+
         internal static IList<ComponentName> RunningServices(string package)
         {
             lock (services)

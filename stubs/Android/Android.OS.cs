@@ -62,6 +62,19 @@ namespace Android.OS
         }
     }
 
+    /// <summary>The app's process: killing it drops what lives in it (receivers registered in code,
+    /// running services) and, as a phone that is reset, its alarms.</summary>
+    public static class Process
+    {
+        public static int MyPid() => Environment.ProcessId;
+
+        public static void KillProcess(int pid)
+        {
+            if (pid == MyPid())
+                Android.Content.Context.KillProcess();
+        }
+    }
+
     public static class SystemClock
     {
         public static long ElapsedRealtime() => Environment.TickCount64;

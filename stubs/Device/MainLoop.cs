@@ -41,6 +41,10 @@ public sealed class MainLoop : SynchronizationContext, IDispatcher, IDispatcherP
         }
     }
 
+    /// <summary>Ends the thread: work posted after this is dropped.</summary>
+    public void Stop() => _queue.CompleteAdding();
+    public bool IsStopped => _queue.IsAddingCompleted;
+
     void Touch() => Interlocked.Exchange(ref _lastWork, Stopwatch.GetTimestamp());
 
     /// <summary>Runs <paramref name="work"/> on the main thread and returns its result.</summary>
@@ -65,14 +69,19 @@ public sealed class MainLoop : SynchronizationContext, IDispatcher, IDispatcherP
         }
     }
 
-    public override void Post(SendOrPostCallback d, object state) => _queue.Add(() => d(state));
+    public override void Post(SendOrPostCallback d, object state) => Dispatch(() => d(state));
     public override void Send(SendOrPostCallback d, object state) => Invoke(() => { d(state); return 0; });
 
     public bool IsDispatchRequired => Thread.CurrentThread != _thread;
-    public bool Dispatch(Action action) { _queue.Add(action); return true; }
+    public bool Dispatch(Action action)
+    {
+        // Work for a process that was killed (held by objects that outlive it) is dropped.
+        try { return _queue.TryAdd(action); }
+        catch (InvalidOperationException) { return false; }
+    }
     public bool DispatchDelayed(TimeSpan delay, Action action)
     {
-        Task.Delay(delay).ContinueWith(_ => _queue.Add(action));
+        Task.Delay(delay).ContinueWith(_ => Dispatch(action));
         return true;
     }
     public IDispatcherTimer CreateTimer() => new Timer(this);

@@ -46,6 +46,13 @@ public sealed class Phone
         return phone;
     }
 
+    /// <summary>The app's process dies (the phone is switched off): nothing of it runs any more.</summary>
+    public void Kill()
+    {
+        Loop.Invoke(() => { Android.OS.Process.KillProcess(Android.OS.Process.MyPid()); return 0; });
+        Loop.Stop();
+    }
+
     static void Call(object target, string method, params object[] args)
     {
         var types = args.Length == 0 ? Type.EmptyTypes : new[] { typeof(Bundle) };
@@ -58,6 +65,12 @@ public sealed class Phone
 
     /// <summary>The screen as text: the top popup, else the top modal page, else the current page.</summary>
     public string Screen() => Loop.Invoke(() =>
+    {
+        try { return Render(); }
+        catch (Exception e) { return $"(the screen could not be drawn: {e})"; }
+    });
+
+    string Render()
     {
         var window = Microsoft.Maui.Controls.Application.Current?.Windows.FirstOrDefault();
         var root = window?.Page;
@@ -72,7 +85,7 @@ public sealed class Phone
             _ => root
         };
         return _screen.Render(page, "page", shell);
-    });
+    }
 
     /// <summary>Runs one command line and returns the new screen (or what went wrong).</summary>
     public string Run(string line)

@@ -42,6 +42,7 @@ sealed class Screen
     void Add(string kind, object target, string text, int depth = 1, object data = null)
     {
         _items.Add(new Item(kind, target, data));
+        text = string.Join(" / ", (text ?? "").Split('\n', StringSplitOptions.TrimEntries | StringSplitOptions.RemoveEmptyEntries));
         _text.Append(' ', depth * 2).AppendLine($"{_items.Count}. {kind}: {text}");
     }
 

@@ -33,7 +33,8 @@ public sealed class AppRun : IAsyncDisposable
     /// <summary>Starts the app again on the same data folder, as a second start of the phone.</summary>
     public string Restart(string photo = null)
     {
-        Phone = Phone.Start(DataDir, "43.6047,1.4442", photo, Opened);
+        Phone?.Kill();
+        Phone = DorvaLin.Device.Phone.Start(DataDir, "43.6047,1.4442", photo, Opened);
         return Screen = Phone.Screen();
     }
 
@@ -60,14 +61,16 @@ public sealed class AppRun : IAsyncDisposable
         throw new Xunit.Sdk.XunitException($"no line holds '{text}' on:\n{Screen}");
     }
 
-    public string SignIn(string user = "AZ1", string company = "AZMOCK")
+    /// <summary>Signs in on the login page (accepting the GCU when asked) and returns the screen after it.</summary>
+    public string SignIn(string user = "AZ1", string company = "AZMOCK", string password = "pwd")
     {
-        Do($"type {{Entry: [] (" + "}} x");
-        return Screen;
+        Do($"type {{Identifiant utilisateur}} {user}", $"type {{Mot de passe}} {password}", $"type {{Identifiant Société}} {company}", "tap {Connexion}");
+        return Screen.Contains("J'accepte") ? Do("tap {J'accepte}") : Screen;
     }
 
     public async ValueTask DisposeAsync()
     {
+        if (!Phone.Loop.IsStopped) Phone.Kill();
         await Server.DisposeAsync();
         try { Directory.Delete(DataDir, true); } catch (IOException) { }
     }

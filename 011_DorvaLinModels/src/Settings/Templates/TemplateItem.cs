@@ -11,10 +11,10 @@ namespace DorvaLin.Models.Settings.Templates
         public string Value { get; set; }
         public string[] ParameterNames { get; set; }
         /// <summary>
-        /// Colours as hexadecimal RGB, e.g. "995500".
+        /// Colours as hexadecimal RGB, e.g. "995500"; empty keeps the style's colour.
         /// </summary>
-        public string ForegroundColor { get; set; }
-        public string BackgroundColor { get; set; }
+        public string ForegroundColor { get; set; } = string.Empty;
+        public string BackgroundColor { get; set; } = string.Empty;
         public bool FontBold { get; set; }
         public bool FontItalic { get; set; }
         /// <summary>
@@ -26,6 +26,6 @@ namespace DorvaLin.Models.Settings.Templates
         /// <summary>
         /// Names a special renderer or converter for the value; empty for plain text.
         /// </summary>
-        public string Renderer { get; set; }
+        public string Renderer { get; set; } = string.Empty;
     }
 }
