@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
@@ -21,7 +22,7 @@ namespace DorvaLin.Service.Consumer
         /// <summary>
         /// One connection pool for every client, since a new client is made at each sign-in.
         /// </summary>
-        internal static readonly HttpClient Http = new HttpClient();
+        internal static readonly HttpClient Http = new HttpClient(new ConnectFailureHandler());
 
         private string _token;
 
@@ -98,6 +99,29 @@ namespace DorvaLin.Service.Consumer
                     {
                         throw new SwaggerException("Could not deserialize the response body.", status, body, headers, exception);
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// As the phone's HTTP handler does, a server that can't be reached is reported as a
+        /// WebException (ConnectFailure), the type the app catches to fall back offline.
+        /// </summary>
+        private class ConnectFailureHandler : DelegatingHandler
+        {
+            public ConnectFailureHandler() : base(new HttpClientHandler())
+            {
+            }
+
+            protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                try
+                {
+                    return await base.SendAsync(request, cancellationToken).ConfigureAwait(false);
+                }
+                catch (HttpRequestException exception) when (exception.InnerException is System.Net.Sockets.SocketException)
+                {
+                    throw new WebException(exception.Message, exception, WebExceptionStatus.ConnectFailure, null);
                 }
             }
         }

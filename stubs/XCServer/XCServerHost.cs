@@ -61,6 +61,10 @@ namespace DorvaLin.XCServer
                 int at = username.LastIndexOf('@');
                 var auth = new ConnectionAuth { UserId = at < 0 ? username : username.Substring(0, at), GatewayCode = at < 0 ? string.Empty : username.Substring(at + 1), Password = form["password"] };
                 var result = await new XCServiceMock(auth.GatewayCode, auth.UserId).AuthConnectAsync(auth);
+                if (state.Passwords.TryGetValue(username, out var password) && password != auth.Password)
+                {
+                    result.ErrorCode = "Utilisateur ou mot de passe inconnu";
+                }
                 if (!string.IsNullOrEmpty(result.ErrorCode))
                 {
                     return state.Print(ctx, username, "refused: " + result.ErrorCode, Results.Json(new { error = "invalid_grant", error_description = result.ErrorCode }, statusCode: 400));
@@ -221,6 +225,14 @@ namespace DorvaLin.XCServer
                 return state.Print(ctx, user + "@" + company, "missions=" + string.Join(",", (wrap.Missions ?? new List<DorvaLin.Models.Metiers.Missions.Mission>()).Select(m => m.Id)), Results.Ok());
             });
 
+            // Changes a user's password on the server's side, as when it is changed elsewhere.
+            app.MapPost("admin/password", (HttpContext ctx) =>
+            {
+                string name = ctx.Request.Query["user"] + "@" + ctx.Request.Query["company"];
+                state.Passwords[name] = ctx.Request.Query["password"];
+                return state.Print(ctx, name, "password changed", Results.Ok());
+            });
+
             return app;
         }
     }
@@ -250,6 +262,12 @@ namespace DorvaLin.XCServer
         public ConcurrentDictionary<string, string> GcuAccepted { get; } = new ConcurrentDictionary<string, string>();
         public ConcurrentDictionary<string, JObject> Installations { get; } = new ConcurrentDictionary<string, JObject>();
         public ConcurrentBag<AddedMissions> AddedMissions { get; } = new ConcurrentBag<AddedMissions>();
+
+        /// <summary>
+        /// Passwords set on the server's side ("user@company" → password); a user with none here
+        /// signs in with any password, as in the mock.
+        /// </summary>
+        public ConcurrentDictionary<string, string> Passwords { get; } = new ConcurrentDictionary<string, string>();
 
         public ServerState(string dataFolder)
         {

@@ -89,8 +89,8 @@ public class LoginViewModel : BaseViewModel
         LoggerService.Instance.Log("LoginViewModel-Constructor");
         // Secure storage is read synchronously in the constructor, so the fields are set before
         // the page binds to them.
-        UserId = SecureStorage.GetAsync("Username").ConfigureAwait(false).GetAwaiter().GetResult();
-        CompanyId = SecureStorage.GetAsync("CompanyId").ConfigureAwait(false).GetAwaiter().GetResult();
+        UserId = SecureStorage.GetAsync("Username").ConfigureAwait(false).GetAwaiter().GetResult() ?? string.Empty;
+        CompanyId = SecureStorage.GetAsync("CompanyId").ConfigureAwait(false).GetAwaiter().GetResult() ?? string.Empty;
         GatewaySelectionVisible = false;
     }
 

@@ -99,13 +99,11 @@ public class MasterPageViewModel : BaseViewModel
         // The root page is switched before the reason popup is pushed, so the message appears over
         // the login page.
         _navigationService.SetRootPage(App.PAGE_LOGIN, true);
+        await _popupService.PopAllAsync(true);
         if (!String.IsNullOrEmpty(reason))
         {
             await _popupService.PushAsync(new MessagePopup(this, "Deconnexion", "Raison : " + reason), true);
         }
-        // PopAllAsync runs right after the reason popup is pushed, so that popup is also removed
-        // by this call.
-        await _popupService.PopAllAsync(true);
     }
 
     protected override async Task GcuRejected()
