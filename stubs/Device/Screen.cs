@@ -167,7 +167,7 @@ sealed class Screen
         {
             var menu = item.GetType().GetProperty("MenuItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(item) as MenuItem;
             if (menu != null) yield return (menu.Text, menu);
-            else if (item.FlyoutItemIsVisible) yield return ((item == shell.CurrentItem ? "* " : "") + item.Title, item);
+            else if (item.IsVisible && item.FlyoutItemIsVisible) yield return ((item == shell.CurrentItem ? "* " : "") + item.Title, item);
         }
     }
 
