@@ -68,6 +68,7 @@ sealed class Screen
             case DatePicker dp: Add("Date", dp, dp.Date?.ToString("yyyy-MM-dd"), depth); break;
             case TimePicker tp: Add("Time", tp, tp.Time?.ToString(@"hh\:mm"), depth); break;
             case DrawingView dv: Add("Drawing", dv, $"{dv.Lines.Count} line(s)", depth); break;
+            case RefreshView rv: Add("Refresh", rv, rv.IsRefreshing ? "refreshing" : "pull down", depth); break;
             case ListView lv: Rows(lv, depth); walkChildren = false; break;
             case ItemsView iv: Rows(iv, depth); walkChildren = false; break;
             case TableView tv: Cells(tv, depth); walkChildren = false; break;
@@ -188,6 +189,7 @@ sealed class Screen
             case ("tap", MenuItem m): if (shell != null) shell.FlyoutIsPresented = false; ((IMenuItemController)m).Activate(); break;
             case ("tap", ShellItem si): shell.CurrentItem = si; break;
             case ("tap", Cell c): Invoke(c, "OnTapped"); break;
+            case ("tap", RefreshView rv): rv.IsRefreshing = true; break;
             case ("tap", ListView lv):
                 var (lvItem, cell) = ((object, Cell))item.Data;
                 lv.SelectedItem = lvItem;
