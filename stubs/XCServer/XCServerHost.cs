@@ -1,7 +1,7 @@
 // Stands in for the back end: the company's gateway and its API (token endpoint, auth, data, e-CMR,
 // GCU and push installation routes), as XCService, OIDCTokenService and XCPNService call it.
 // Accounts, settings and missions come from the project's own XCServiceMock; references, trailers,
-// documents, the GCU and the e-CMR settings from data/; what the app sends is kept in memory and
+// documents, the GCU, the e-CMR settings and the settings the mock leaves out from data/; what the app sends is kept in memory and
 // each request is printed on one line.
 using System;
 using System.Collections.Concurrent;
@@ -16,6 +16,7 @@ using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DorvaLin.Models.Metiers.Wrappers;
+using DorvaLin.Models.Settings;
 using DorvaLin.Models.Settings.Connections;
 using DorvaLin.Service.Consumer;
 
@@ -76,6 +77,7 @@ namespace DorvaLin.XCServer
                 var result = await new XCServiceMock(auth.GatewayCode, auth.UserId).AuthConnectAsync(auth);
                 // An empty ErrorCode tells the app that the login succeeded.
                 result.ErrorCode ??= string.Empty;
+                if (result.userMenuWrap != null) state.Complete(result.userMenuWrap);
                 return state.Print(ctx, auth.UserId + "@" + auth.GatewayCode, result.ErrorCode == string.Empty ? "connected" : "error: " + result.ErrorCode, ServerState.Json(result));
             });
 
@@ -101,7 +103,7 @@ namespace DorvaLin.XCServer
                 return ("sinceTimestamp=" + ctx.Request.Query["sinceTimestamp"] + " missions=" + string.Join(",", wrap.Missions.Select(m => m.Id)), ServerState.Json(wrap));
             });
 
-            state.Data(app, "GET", "data/settings", async (ctx, s) => ("", ServerState.Json(await new XCServiceMock(s.Company, s.User).DataSettingsAsync())));
+            state.Data(app, "GET", "data/settings", async (ctx, s) => ("", ServerState.Json(state.Complete(await new XCServiceMock(s.Company, s.User).DataSettingsAsync()))));
 
             state.Data(app, "POST", "data/missionevents", async (ctx, s) => state.ReceiveEvents(s, "data/missionevents", (await ServerState.ReadAsync<JObject>(ctx))["MissionEvents"], null));
             state.Data(app, "POST", "data/scanevents", async (ctx, s) => state.ReceiveEvents(s, "data/scanevents", (await ServerState.ReadAsync<JObject>(ctx))["ScanEvents"], null));
@@ -157,7 +159,11 @@ namespace DorvaLin.XCServer
                 return Task.FromResult(("document=" + id, ServerState.Json(document)));
             });
 
-            state.Data(app, "GET", "ecmr/settings", (ctx, s) => Task.FromResult(("", ServerState.Json(state.ReadData("ecmr.json")["Settings"]))));
+            state.Data(app, "GET", "ecmr/settings", (ctx, s) =>
+            {
+                var ecmr = state.ReadData("ecmr.json");
+                return Task.FromResult(("", ServerState.Json(ecmr["Users"]?[s.Name] ?? ecmr["Settings"])));
+            });
 
             state.Data(app, "POST", "ecmr/freightDocument/{id}/issue", (ctx, s) =>
             {
@@ -259,6 +265,21 @@ namespace DorvaLin.XCServer
         public JObject ReadData(string file)
         {
             return JObject.Parse(File.ReadAllText(Path.Combine(_dataFolder, file)));
+        }
+
+        /// <summary>
+        /// Adds the company settings of data/settings.json that the mock's configuration leaves out.
+        /// </summary>
+        public T Complete<T>(T configuration) where T : Configuration
+        {
+            var settings = ReadData("settings.json")["Settings"].ToObject<Configuration>();
+            configuration.MissionsSortPolicy ??= settings.MissionsSortPolicy;
+            configuration.EventAutoConfiguration ??= settings.EventAutoConfiguration;
+            if (configuration.DetailTemplates == null || configuration.DetailTemplates.Count == 0)
+            {
+                configuration.DetailTemplates = settings.DetailTemplates;
+            }
+            return configuration;
         }
 
         public static string BearerToken(HttpContext ctx)
