@@ -1,8 +1,8 @@
 // Stands in for the back end: the company's gateway and its API (token endpoint, auth, data, e-CMR,
 // GCU and push installation routes), as XCService, OIDCTokenService and XCPNService call it.
 // Accounts, settings and missions come from the project's own XCServiceMock; references, trailers,
-// documents, the GCU, the e-CMR settings and the settings the mock leaves out from data/; what the app sends is kept in memory and
-// each request is printed on one line.
+// documents, the GCU, the e-CMR settings and the settings the mock leaves out from data/; what the
+// app sends is kept in memory and each request is printed on one line.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
