@@ -61,6 +61,20 @@ public sealed class AppRun : IAsyncDisposable
         throw new Xunit.Sdk.XunitException($"no line holds '{text}' on:\n{Screen}");
     }
 
+    /// <summary>The screen once it shows text: lists are filled in the background after their page appears.</summary>
+    public string Shown(string text)
+    {
+        for (var i = 0; i < 50 && !Screen.Contains(text); i++) Do("wait 0.2");
+        return Screen;
+    }
+
+    /// <summary>Waits until done holds (what the app does off its main thread), then checks it.</summary>
+    public static void Until(Func<bool> done)
+    {
+        for (var i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
+        Assert.True(done());
+    }
+
     /// <summary>Signs in on the login page (accepting the GCU when asked) and returns the screen after it.</summary>
     public string SignIn(string user = "AZ1", string company = "AZMOCK", string password = "pwd")
     {

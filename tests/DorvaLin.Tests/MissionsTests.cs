@@ -15,20 +15,20 @@ public class MissionsTests
     {
         await using var run = await AppRun.StartAsync();
         run.SignIn();
-        var list = Shown(run, "N°AZUSR01002");
+        var list = run.Shown("N°AZUSR01002");
         // Sorted by date (the company's MissionsSortPolicy): the trip's mission (no order number), a day after
         // the first order's, comes before the second order's, though the server sends it last.
         Assert.True(list.IndexOf("Row: N° / Le") < list.IndexOf("N°AZUSR01002"), list);
-        Until(() => Posted(run, "RECU").Any());
+        AppRun.Until(() => Posted(run, "RECU").Any());
         Assert.All(Posted(run, "RECU").GroupBy(e => (int)e["MissionId"]), g => Assert.Single(g));
 
         Assert.Contains("list (2 row(s))", run.Do("tap {view.png}", "type {Search} muret"));
 
         run.State.AddedMissions.Add(new AddedMissions("AZMOCK", "AZ1", SecurityMission()));
         run.Restart();
-        Assert.DoesNotContain("AZSEC001", Shown(run, "N°AZUSR01001"));
+        Assert.DoesNotContain("AZSEC001", run.Shown("N°AZUSR01001"));
         run.Do("tap {Refresh}");
-        Assert.Contains("N°AZSEC001", Shown(run, "N°AZSEC001"));
+        Assert.Contains("N°AZSEC001", run.Shown("N°AZSEC001"));
     }
 
     [Fact]
@@ -36,7 +36,7 @@ public class MissionsTests
     {
         await using var run = await AppRun.StartAsync();
         run.SignIn();
-        Shown(run, "N°AZUSR01001");
+        run.Shown("N°AZUSR01001");
         var history = run.Do("tap {Toolbar: Historique}");
         Assert.Contains("(MissionsHistoryPage)", history);
         Assert.Contains("list (0 row(s))", history);
@@ -48,13 +48,13 @@ public class MissionsTests
     {
         await using var run = await AppRun.StartAsync();
         run.SignIn();
-        Shown(run, "N°AZUSR01001");
+        run.Shown("N°AZUSR01001");
         var general = run.Do("tap {N°AZUSR01001}");
         Assert.Contains("(MissionDetailRailPage)", general);
         Assert.Contains("Client : Client Azure", general);
         Assert.Contains("Boites", run.Do("tap {mission_article.png}"));
         Assert.Contains("MEMO CHAUFFEUR MISSION - 999123", run.Do("tap {mission_memo.png}"));
-        Until(() => Posted(run, "LU").Any());
+        AppRun.Until(() => Posted(run, "LU").Any());
         Assert.Equal(999123, (int)Posted(run, "LU").Single()["MissionId"]);
     }
 
@@ -64,7 +64,7 @@ public class MissionsTests
         await using var run = await AppRun.StartAsync();
         run.State.AddedMissions.Add(new AddedMissions("AZMOCK", null, SecurityMission()));
         run.SignIn();
-        Shown(run, "N°AZSEC001");
+        run.Shown("N°AZSEC001");
         run.Do("tap {N°AZSEC001}", "tap {gps.png}");
         Assert.Contains("[open] geo:43.6,1.44?q=43.6,1.44(AZ SITE SECURISE)", run.Opened.ToString());
         var choice = run.Do("tap {contact.png}");
@@ -80,7 +80,7 @@ public class MissionsTests
         await using var run = await AppRun.StartAsync();
         run.State.AddedMissions.Add(new AddedMissions("AZMOCK", null, SecurityMission()));
         run.SignIn();
-        Shown(run, "N°AZSEC001");
+        run.Shown("N°AZSEC001");
         run.Do("tap {N°AZSEC001}", "tap {form.png}");
         var file = Path.Combine(run.DataDir, "files", ".local", "share", "consignes-securite.pdf");
         Assert.Contains("[open file] " + file, run.Opened.ToString());
@@ -96,7 +96,7 @@ public class MissionsTests
             await using var run = await AppRun.StartAsync();
             run.State.AddedMissions.Add(new AddedMissions("AZMOCK", null, SecurityMission()));
             run.SignIn(user);
-            Shown(run, "N°AZSEC001");
+            run.Shown("N°AZSEC001");
             // The ZaldaZa SDK has no Java side here: with an account, it finds no ZaldaZa app on the phone.
             Assert.Contains(message, run.Do("tap {N°AZSEC001}", "tap {mission_memo.png}", "tap {ecmr.png}"));
         }
@@ -124,17 +124,4 @@ public class MissionsTests
     /// <summary>The mission events with this code that the server received.</summary>
     static List<Newtonsoft.Json.Linq.JToken> Posted(AppRun run, string eventCode) =>
         run.State.Received.Where(r => r.Route == "data/missionevents").SelectMany(r => r.Body).Where(e => (string)e["EventCode"] == eventCode).ToList();
-
-    /// <summary>The screen once it shows text: the list is filled in the background after the page appears.</summary>
-    static string Shown(AppRun run, string text)
-    {
-        for (var i = 0; i < 50 && !run.Screen.Contains(text); i++) run.Do("wait 0.2");
-        return run.Screen;
-    }
-
-    static void Until(Func<bool> done)
-    {
-        for (var i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
-        Assert.True(done());
-    }
 }

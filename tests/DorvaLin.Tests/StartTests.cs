@@ -11,12 +11,12 @@ public class StartTests
         await using var run = await AppRun.StartAsync();
         Assert.Contains("(LoginPage)", run.Screen);
 
-        var missions = run.SignIn();
-        Assert.Contains("(MissionsPage)", missions);
+        Assert.Contains("(MissionsPage)", run.SignIn());
+        var missions = run.Shown("AZUSR01001");
         Assert.Contains("AZUSR01001", missions);
 
-        var second = run.Restart();
-        Assert.Contains("(MissionsPage)", second);
+        Assert.Contains("(MissionsPage)", run.Restart());
+        var second = run.Shown("AZUSR01001");
         Assert.Contains("AZUSR01001", second);
     }
 }
