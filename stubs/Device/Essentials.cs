@@ -88,6 +88,9 @@ static class Essentials
         {
             AppDataDirectory = Directory.CreateDirectory(Path.Combine(dataDir, "files")).FullName;
             CacheDirectory = Directory.CreateDirectory(Path.Combine(dataDir, "cache")).FullName;
+            // Android's .NET puts Environment's ApplicationData and LocalApplicationData in the app's files folder.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(AppDataDirectory, ".config")).FullName);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(AppDataDirectory, ".local", "share")).FullName);
         }
         public string CacheDirectory { get; }
         public string AppDataDirectory { get; }

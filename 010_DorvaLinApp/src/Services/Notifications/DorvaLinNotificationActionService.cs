@@ -39,9 +39,8 @@ public class DorvaLinNotificationActionService : IDorvaLinNotificationActionServ
             try
             {
                 MobileActionEventArg evtArg = new MobileActionEventArg() { Action = mobileAction };
-                // Content is set only when at least two args are given, and it is then taken from
-                // the first one; with a single arg, Content stays null.
-                if (args.Length > 1)
+                // Content is taken from the first arg, when one is given.
+                if (args.Length > 0)
                 {
                     evtArg.Content = args[0];
                 }
