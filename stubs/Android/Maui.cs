@@ -51,6 +51,20 @@ namespace Microsoft.Maui
             Window.Created();
             Window.Activated();
         }
+
+        /// <summary>The activity leaves the screen (Home key): the window is deactivated, then stopped,
+        /// which puts the MAUI application to sleep.</summary>
+        protected override void OnPause()
+        {
+            base.OnPause();
+            Window?.Deactivated();
+        }
+
+        protected override void OnStop()
+        {
+            base.OnStop();
+            Window?.Stopped();
+        }
     }
 }
 

@@ -51,6 +51,10 @@ public sealed class Phone
     {
         Loop.Invoke(() => { Android.OS.Process.KillProcess(Android.OS.Process.MyPid()); return 0; });
         Loop.Stop();
+        // Its memory goes with it: what its objects subscribed to MessagingCenter is reached no more.
+        var center = typeof(DorvaLin.App.MessagingCenter);
+        lock (center.GetField("_gate", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!)
+            ((System.Collections.IDictionary)center.GetField("_subscriptions", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!).Clear();
     }
 
     static void Call(object target, string method, params object[] args)
@@ -103,6 +107,9 @@ public sealed class Phone
             case "back":
                 Loop.Invoke(Back);
                 break;
+            case "home":
+                Loop.Invoke(() => { Call(_activity, "OnPause"); Call(_activity, "OnStop"); return 0; });
+                break;
             case "scan":
                 if (parts.Length < 2) return "usage: scan CODE";
                 Loop.Invoke(() => Scan(string.Join(' ', parts.Skip(1))));
@@ -123,7 +130,7 @@ public sealed class Phone
                 Thread.Sleep(TimeSpan.FromSeconds(seconds));
                 break;
             default:
-                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, scan, draw, push, wait, quit)";
+                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, home, scan, draw, push, wait, quit)";
         }
         if (error != null) return error;
         Loop.WaitIdle(Quiet, MaxWait);
