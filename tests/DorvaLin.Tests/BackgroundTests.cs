@@ -84,7 +84,7 @@ public class BackgroundTests
     }
 
     [Fact]
-    public async Task Push_RegistersWithTheUserTags_MissionCheckAndSettingsActions_LogoutStopsTheAlarms()
+    public async Task Push_RegistersWithTheUserTags_MissionCheckAndSettingsActions()
     {
         using var printed = new Printed();
         await using var run = await AppRun.StartAsync();
@@ -103,12 +103,25 @@ public class BackgroundTests
 
         run.Do("push message hello", "push evtAuto");
         Assert.Equal(requests.Count(r => r.StartsWith("GET ")), Requests(printed).Count(r => r.StartsWith("GET ")));
+    }
 
-        // The alarms would have downloaded the missions and posted the positions 20 s after sign-in.
+    [Fact]
+    public async Task Logout_CancelsTheAlarms_AndSigningInAgainRegistersTheDeviceAgain()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
         run.Do("tap {Déconnecter}");
-        var loggedOut = Requests(printed).Count;
-        run.Do("wait 22");
-        Assert.DoesNotContain(Requests(printed).Skip(loggedOut), r => r.StartsWith("GET data/missions ") || r.StartsWith("POST data/positions "));
+        Assert.Empty(run.State.Installations);
+
+        // The push alarm would have run 20 s after the sign-in.
+        run.Do("wait 22", "type {Mot de passe} pwd", "tap {Connexion}");
+        Assert.Single(run.State.Installations);
+
+        // The debug page lists the app's log, newest first.
+        var rows = run.Do("tap {Préférences}", "tap {Debug}").Split('\n').Where(l => l.Contains(". Row: ")).ToList();
+        int signedIn = rows.FindIndex(r => r.Contains("Token Refreshed")), loggedOut = rows.FindIndex(r => r.Contains("Notification->Reset"));
+        Assert.InRange(signedIn, 0, loggedOut);
+        Assert.DoesNotContain(rows.GetRange(signedIn, loggedOut - signedIn), r => r.Contains("Intent-"));
     }
 
     static Task<MissionWrap> Missions(string user) => new XCServiceMock("AZMOCK", user).DataMissionsAsync(null);

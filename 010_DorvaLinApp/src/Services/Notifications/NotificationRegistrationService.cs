@@ -20,13 +20,12 @@ public class NotificationRegistrationService : INotificationRegistrationService
     const string CachedTagsKey = "cached_tags";
 
     IDeviceInstallationService? _deviceInstallationService;
-    IXCPNService? _notificationService;
     /// <summary>
-    /// Resolved lazily from the app's service provider, because the instance is created before the
-    /// platform application exists.
+    /// Resolved at each use from the app's service provider, because the instance is created before the
+    /// platform application exists, and the consumer service makes a new client at each sign-in.
     /// </summary>
     IXCPNService? NotificationService =>
-        _notificationService ??= IPlatformApplication.Current?.Services.GetService<IMobileConsumerService>()!.NotificationService;
+        IPlatformApplication.Current?.Services.GetService<IMobileConsumerService>()!.NotificationService;
 
     IDeviceInstallationService? DeviceInstallationService =>
         _deviceInstallationService ??= IPlatformApplication.Current?.Services.GetService<IDeviceInstallationService>();
