@@ -20,6 +20,9 @@ static class Essentials
     public static void Install(string dataDir, Microsoft.Maui.Devices.Sensors.Location position, string photo, TextWriter log)
     {
         var files = new FileSystemImpl(dataDir);
+        // Android's ApplicationData and LocalApplicationData folders lie in the app's own files folder.
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(files.AppDataDirectory, ".config")).FullName);
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(files.AppDataDirectory, ".local", "share")).FullName);
         Set(typeof(Preferences), "SetDefault", new PreferencesImpl(Path.Combine(dataDir, "preferences.json")));
         Set(typeof(SecureStorage), "SetDefault", new SecureStorageImpl(new PreferencesImpl(Path.Combine(dataDir, "securestorage.json"))));
         Set(typeof(FileSystem), "SetCurrent", files);

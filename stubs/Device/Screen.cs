@@ -189,8 +189,8 @@ sealed class Screen
             case ("tap", ShellItem si): shell.CurrentItem = si; break;
             case ("tap", Cell c): Invoke(c, "OnTapped"); break;
             case ("tap", ListView lv):
+                // As Android's list does, the tap selects the row itself (unless selection is off).
                 var (lvItem, cell) = ((object, Cell))item.Data;
-                lv.SelectedItem = lvItem;
                 var index = lv.ItemsSource.Cast<object>().ToList().IndexOf(lvItem);
                 typeof(ListView).GetMethod("NotifyRowTapped", [typeof(int), typeof(Cell)])?.Invoke(lv, [Math.Max(index, 0), cell]);
                 break;

@@ -337,7 +337,9 @@ public class EventCardControl : ContentView
             MinimumDate = DateTime.Now.AddYears(-1),
             MaximumDate = DateTime.Now.AddYears(1)
         };
-        datePicker.SetBinding(DatePicker.DateProperty, new Binding("Value", BindingMode.TwoWay));
+        // MAUI 10 throws when the field's empty Value is converted to a date, so the binding only
+        // writes the picker's date to the field.
+        datePicker.SetBinding(DatePicker.DateProperty, new Binding("Value", BindingMode.OneWayToSource));
         EventGrid.FillRight(datePicker);
     }
 

@@ -65,6 +65,8 @@ namespace DorvaLin.Service.Consumer.Mock
             conf.Events = getEventsList();
             conf.Templates = getTemplates();
             conf.DetailTemplates = getDetailTemplates();
+            conf.Scenarios = getScenarios();
+            conf.PictureConfiguration = new PictureConfiguration { MaxSize = EImageScaleSize.Size_Small, ColorMode = EImageColorMode.Black_And_White };
 
             return conf;
         }
@@ -131,6 +133,12 @@ namespace DorvaLin.Service.Consumer.Mock
                         var destEnd2 = DateTime.Now.AddDays(5).AddHours(1).AddMinutes(4);
 
                         currOrder = getNewOrder(iOrder2, sOrder2, sRef2, Client2, Articles2, Expedition2, Destination2, Cdt2, nbPal2, expStart2, expEnd2, destStart2, destEnd2, nbHaz2);
+                        // Its freight documents at the e-CMR provider: one still a draft, one issued.
+                        currOrder.OrderStepPairs = new List<OrderStepPair>
+                        {
+                            new OrderStepPair { Id = 1, ExternalIdentifier = "ECMR-AZ-0001", ExternalStatus = "DRAFT" },
+                            new OrderStepPair { Id = 2, ExternalIdentifier = "ECMR-AZ-0002", ExternalStatus = "ISSUED" },
+                        };
 
                         createMissionsAndTripOfOrder(currOrder, res);
 
@@ -223,6 +231,8 @@ namespace DorvaLin.Service.Consumer.Mock
                 Events = getEventsList(),
                 Templates = getTemplates(),
                 DetailTemplates = getDetailTemplates(),
+                Scenarios = getScenarios(),
+                PictureConfiguration = new PictureConfiguration { MaxSize = EImageScaleSize.Size_Small, ColorMode = EImageColorMode.Black_And_White },
                 Company = new Company
                 {
                     Code = connAuth.GatewayCode,
@@ -374,7 +384,75 @@ namespace DorvaLin.Service.Consumer.Mock
             };
             res.Add(currEvent);
 
+            // An end event that closes the mission, with a field of each kind: text (mandatory),
+            // decimal, integer, date, yes/no and a list of reasons, then date, time and mileage.
+            currEvent = new MobileEvent
+            {
+                Code = "FINMIS",
+                Label = "Fin de mission",
+                Type = "L",
+                AvailableFields = new List<MobileEventField>
+                {
+                    new MobileEventField {FieldLabel = "Lettre de voiture", FieldName = "Order.Deliveries[0].Waybill", Requirement = EMobileEventRequirement.Mandatory, Type = ETypeField.TEXT },
+                    new MobileEventField {FieldLabel = "Poids Tonne", FieldName = "Order.Articles[0].WeightTon", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.NUMERIC },
+                    new MobileEventField {FieldLabel = "Palette", FieldName = "Order.Articles[0].Pallets", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.Integer },
+                    new MobileEventField {FieldLabel = "Livré le", FieldName = "Order.Deliveries[0].DateEnd", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.DateTime },
+                    new MobileEventField {FieldLabel = "Température dirigée", FieldName = "Order.HasRegulatedTemperature", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.Bool },
+                    new MobileEventField {FieldLabel = "Motif", FieldName = "Order.Memo[0]", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.TEXT, DataSource = "Reasons" },
+                },
+                CommentRequirement = EMobileEventRequirement.Permitted,
+                PictureRequirement = EMobileEventRequirement.Ignored,
+                SignatureRequirement = EMobileEventRequirement.Ignored,
+                MileageRequirement = EMobileEventRequirement.Permitted,
+                TimeRequirement = EMobileEventRequirement.Permitted,
+                EndOfMission = true,
+                MissionStateTypes = new List<EMissionEventStateType> { EMissionEventStateType.Finished },
+            };
+            res.Add(currEvent);
+
+            // The freight documents of the order are signed through the e-CMR provider.
+            currEvent = new MobileEvent
+            {
+                Code = "LIVECMR",
+                Label = "Livré e-CMR",
+                Type = "L",
+                AvailableFields = new List<MobileEventField>
+                {
+                    new MobileEventField {FieldLabel = "e-CMR", FieldName = "Ecmr", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.Ecmr },
+                },
+                CommentRequirement = EMobileEventRequirement.NOT_NEEDED,
+                PictureRequirement = EMobileEventRequirement.Ignored,
+                SignatureRequirement = EMobileEventRequirement.Ignored,
+                MissionStateTypes = new List<EMissionEventStateType> { EMissionEventStateType.Finished },
+            };
+            res.Add(currEvent);
+
+            // Recorded on several missions at once: only trip fields.
+            currEvent = new MobileEvent
+            {
+                Code = "ATTREM",
+                Label = "Attelage remorque",
+                Type = "T",
+                AvailableFields = new List<MobileEventField>
+                {
+                    new MobileEventField {FieldLabel = "Remorque", FieldName = "Trip.Trailer", Requirement = EMobileEventRequirement.Permitted, Type = ETypeField.TEXT, DataSource = "trailers" },
+                },
+                CommentRequirement = EMobileEventRequirement.NOT_NEEDED,
+                PictureRequirement = EMobileEventRequirement.Ignored,
+                SignatureRequirement = EMobileEventRequirement.Ignored,
+                MultiSelection = true,
+            };
+            res.Add(currEvent);
+
             return res;
+        }
+        List<Scenario> getScenarios()
+        {
+            return new List<Scenario>
+            {
+                new Scenario { Type = EEventScenario.Intervention, MissionTypes = new List<EMissionType> { EMissionType.CHG, EMissionType.LIV } },
+                new Scenario { Type = EEventScenario.Photo, MissionTypes = new List<EMissionType> { EMissionType.LIV } },
+            };
         }
         List<DisplayTemplate> getTemplates()
         {

@@ -13,9 +13,13 @@ namespace DorvaLin.Models.Metiers.Enums
         /// are equal.
         /// </summary>
         ScanThenMission = 3,
-        Intervention,
         List,
-        Photo,
-        PhotoThenEvent
+        /// <summary>
+        /// The app's names for the scenarios above: the mission event alone, the scan page alone,
+        /// the scan page then the event.
+        /// </summary>
+        Intervention = Mission,
+        Photo = Scan,
+        PhotoThenEvent = ScanThenMission
     }
 }

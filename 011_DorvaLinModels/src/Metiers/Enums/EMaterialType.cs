@@ -15,12 +15,15 @@ namespace DorvaLin.Models.Metiers.Enums
     {
         START,
         END,
-        Start,
-        End,
-        Begun,
-        Finished,
-        on_mission_start,
-        on_mission_end
+        /// <summary>
+        /// Other names the app and the settings give to the start and the end.
+        /// </summary>
+        Start = START,
+        End = END,
+        Begun = START,
+        Finished = END,
+        on_mission_start = START,
+        on_mission_end = END
     }
 
     public enum EMissionType
@@ -66,12 +69,15 @@ namespace DorvaLin.Models.Metiers.Enums
         Permitted,
         Mandatory,
         NotNull,
-        Required,
         Optional,
         Conditional,
         Ignored,
-        NEEDED,
-        NOT_NEEDED
+        NOT_NEEDED,
+        /// <summary>
+        /// Other names of Mandatory, used by the settings and the event page.
+        /// </summary>
+        Required = Mandatory,
+        NEEDED = Mandatory
     }
 
     public enum ETypeField
@@ -96,15 +102,18 @@ namespace DorvaLin.Models.Metiers.Enums
         DynamProgress,
         Email,
         Hide,
-        IMG,
         Integer,
         Label,
         NUMERIC,
-        Photo,
-        SIGN,
         STRINGAREA,
         TEXT,
-        UploadDoc,
-        Barcode
+        Barcode,
+        /// <summary>
+        /// Other names of Picture and Signature, used by the settings and the event page.
+        /// </summary>
+        IMG = Picture,
+        Photo = Picture,
+        UploadDoc = Picture,
+        SIGN = Signature
     }
 }
