@@ -26,9 +26,10 @@ namespace DorvaLin.App.Behaviors
         void OnEntryTextChanged(object sender, TextChangedEventArgs args)
         {
             // Blank text is never checked, so clearing the entry is always allowed.
-            if (!string.IsNullOrWhiteSpace(args.NewTextValue) && ((CustomEntry)sender).Text != args.NewTextValue)
+            if (!string.IsNullOrWhiteSpace(args.NewTextValue))
             {
-                // A failing value loses only its last character. For example, "12a" becomes "12".
+                // A failing value loses its last character, and the change checks the rest again.
+                // For example, "12a" becomes "12".
                 bool isValid = (regexValidation.IsMatch(args.NewTextValue));
                 ((CustomEntry)sender).Text = isValid ? args.NewTextValue : args.NewTextValue.Remove(args.NewTextValue.Length - 1);
             }
