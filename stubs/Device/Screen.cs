@@ -207,6 +207,12 @@ sealed class Screen
                     else s.SelectedItem = ivItem;
                 }
                 break;
+            case ("tap", InputView input):
+                // A touch focuses the field. Headless, the app's Unfocus() reaches no platform view,
+                // so the field is first cleared as the platform would have done.
+                ((Microsoft.Maui.IView)input).IsFocused = false;
+                ((Microsoft.Maui.IView)input).IsFocused = true;
+                break;
             case ("tap" or "press", View v):
                 if (!Touch(verb, v)) return $"line {number} can't be {(verb == "tap" ? "tapped" : "long pressed")}";
                 break;

@@ -83,4 +83,61 @@ public class EventsTests
         Assert.Equal(1.5, (double)evt["Order"]["Articles"][0]["WeightTon"]);
         Assert.True((bool)evt["Order"]["HasRegulatedTemperature"]);
     }
+
+    [Fact]
+    public async Task SeveralMissions_LongPressSelectAndEnd_SameEventOnEachMission()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+
+        // A long press starts the selection with that mission; a tap adds another.
+        run.Do($"press {After(run, "Dest : AZ GEMO BLAGNAC", "Tap/Press")}");
+        run.Do($"tap {After(run, "Exp : AZ DOCK MediClass", "checkbox_unchecked.png")}", "tap {eventEnd.png}");
+        Assert.Contains("(MultipleEventSelectionPage)", run.Screen);
+
+        // The only event for several missions is chosen at once; its trailer comes from the back end.
+        Assert.Contains("ATTELAGE REMORQUE", run.Screen);
+        run.Do($"tap {After(run, "Remorque", "Entry")}", "tap {REM02}", "tap {Valider}");
+        Assert.Contains("(MissionsPage)", run.Screen);
+
+        var events = WaitReceived(run, "data/missionevents").Body;
+        Assert.Equal(new[] { 999123, 999124 }, events.Select(e => (int)e["MissionId"]).OrderBy(id => id));
+        Assert.All(events, e => Assert.Equal("ATTREM", (string)e["EventCode"]));
+        Assert.All(events, e => Assert.Equal("REM02", (string)e["Trip"]["Trailer"]));
+    }
+
+    [Fact]
+    public async Task ListField_ValuesDownloadedWhenAbsent_RefreshDownloadsAgain_ChoiceFillsField()
+    {
+        var printed = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(printed);
+        try
+        {
+            await using var run = await AppRun.StartAsync();
+            run.SignIn();
+            run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventend.png")}", "tap {FIN DE MISSION}");
+
+            // The reasons are not stored yet: they are downloaded, then kept.
+            run.Do($"tap {After(run, "Motif", "Entry")}");
+            Assert.Contains("Marchandise avariée", run.Screen);
+            Assert.Single(Downloads(printed));
+            run.Do("tap {Fermer}");
+            run.Do($"tap {After(run, "Motif", "Entry")}");
+            Assert.Single(Downloads(printed));
+
+            // Refresh downloads them again; the choice fills the field.
+            run.Do("tap {Actualiser}");
+            Assert.Equal(2, Downloads(printed).Count());
+            run.Do("tap {Livraison refusée}");
+            Assert.Contains("Entry: [REF]", run.Screen);
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        static IEnumerable<string> Downloads(StringWriter printed) =>
+            printed.ToString().Split('\n').Where(l => l.StartsWith("GET data/reference") && l.Contains("entity=Reasons"));
+    }
 }
