@@ -250,6 +250,10 @@ namespace DorvaLin.XCServer
         public ConcurrentDictionary<string, string> GcuAccepted { get; } = new ConcurrentDictionary<string, string>();
         public ConcurrentDictionary<string, JObject> Installations { get; } = new ConcurrentDictionary<string, JObject>();
         public ConcurrentBag<AddedMissions> AddedMissions { get; } = new ConcurrentBag<AddedMissions>();
+        /// <summary>
+        /// The files received with events (pictures, signatures), by file name.
+        /// </summary>
+        public ConcurrentDictionary<string, byte[]> FileContents { get; } = new ConcurrentDictionary<string, byte[]>();
 
         public ServerState(string dataFolder)
         {
@@ -298,6 +302,14 @@ namespace DorvaLin.XCServer
         {
             var ids = (events as JArray ?? new JArray()).Select(e => (int?)e["Id"] ?? 0).ToList();
             var fileNames = files?.Select(f => f.Name + ":" + f.FileName + ":" + f.Length).ToList();
+            foreach (var file in files ?? Enumerable.Empty<IFormFile>())
+            {
+                using (var content = new MemoryStream())
+                {
+                    file.CopyTo(content);
+                    FileContents[file.FileName] = content.ToArray();
+                }
+            }
             Keep(session, route, events, fileNames);
             var details = "ids=" + string.Join(",", ids) + (fileNames == null ? "" : " files=" + string.Join(",", fileNames));
             return (details, Json(new EventResponseWrapper { TaskResult = true, EventIds = ids }));

@@ -140,4 +140,40 @@ public class EventsTests
         static IEnumerable<string> Downloads(StringWriter printed) =>
             printed.ToString().Split('\n').Where(l => l.StartsWith("GET data/reference") && l.Contains("entity=Reasons"));
     }
+
+    [Fact]
+    public async Task Photos_TakenScaledAndGreyed_ListedDeleted_PostedWithTheEvent()
+    {
+        // The camera's picture: 2000x1500, in colour.
+        var photo = Path.Combine(Path.GetTempPath(), $"photo-{Guid.NewGuid():N}.png");
+        using (var bitmap = new SkiaSharp.SKBitmap(2000, 1500))
+        {
+            bitmap.Erase(new SkiaSharp.SKColor(200, 40, 40));
+            File.WriteAllBytes(photo, bitmap.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray());
+        }
+        await using var run = await AppRun.StartAsync(photo);
+        run.SignIn();
+        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
+
+        // One picture, seen in the list, deleted; then another one.
+        run.Do("tap {camera.png}", "tap {eye.png}");
+        Assert.Contains("list (1 row(s))", run.Screen);
+        run.Do("tap {Button: Supprimer}");
+        Assert.Contains("list (0 row(s))", run.Screen);
+        run.Do("tap {Fermer}", "tap {camera.png}", "tap {Valider}");
+        Assert.Contains("(MissionsPage)", run.Screen);
+
+        // Sent with the event, scaled to 1024 and in grey as the configuration asks.
+        var received = WaitReceived(run, "data/missionevent");
+        Assert.Equal("LIVC", (string)received.Body[0]["EventCode"]);
+        var file = Assert.Single(received.Files);
+        Assert.StartsWith("Photos:", file);
+        using var sent = SkiaSharp.SKBitmap.Decode(run.State.FileContents[file.Split(':')[1]]);
+        Assert.Equal((1024, 768), (sent.Width, sent.Height));
+        var pixel = sent.GetPixel(512, 384);
+        // Grey up to the 5/6/5 bits of the RGB565 bitmap the app draws into.
+        var channels = new[] { pixel.Red, pixel.Green, pixel.Blue };
+        Assert.True(channels.Max() - channels.Min() <= 8, $"not grey: {pixel}");
+        File.Delete(photo);
+    }
 }

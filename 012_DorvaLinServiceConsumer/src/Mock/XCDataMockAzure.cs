@@ -313,6 +313,7 @@ namespace DorvaLin.Service.Consumer.Mock
                 Code = "LIVC",
                 Label = "Livré Conforme",
                 Type = "L",
+                PictureNumber = 2,
                 AvailableFields = new List<MobileEventField>(),
                 CommentRequirement = EMobileEventRequirement.NOT_NEEDED,
                 PictureRequirement = EMobileEventRequirement.NOT_NEEDED,
