@@ -176,4 +176,32 @@ public class EventsTests
         Assert.True(channels.Max() - channels.Min() <= 8, $"not grey: {pixel}");
         File.Delete(photo);
     }
+
+    [Fact]
+    public async Task Signature_CancelLeavesItEmpty_DrawnAndValidated_PngSentWithTheEvent()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
+
+        run.Do("tap {ballpen2.png}");
+        Assert.Contains("(SignaturePopup)", run.Screen);
+        run.Do("tap {Annuler}");
+        Assert.Contains("ImageButton: ballpen2.png", run.Screen);
+
+        // Lines drawn on the pad and validated: the field shows the signature instead of the pen.
+        run.Do("tap {ballpen2.png}", "type {Optionnel} Jean Client", "draw {Drawing} 10,10 60,80 120,20", "draw {Drawing} 20,90 140,90");
+        Assert.Contains("Drawing: 2 line(s)", run.Screen);
+        run.Do("tap {Valider}");
+        Assert.Contains("(EventSelectionPage)", run.Screen);
+        Assert.DoesNotContain("ballpen2.png", run.Screen);
+        run.Do("tap {Valider}");
+
+        var received = WaitReceived(run, "data/missionevent");
+        Assert.Equal("Jean Client", (string)received.Body[0]["Signatory"]);
+        var file = Assert.Single(received.Files);
+        Assert.StartsWith("Signature:", file);
+        using var png = SkiaSharp.SKBitmap.Decode(run.State.FileContents[file.Split(':')[1]]);
+        Assert.Contains(png.Pixels, p => p.Red < 128);
+    }
 }
