@@ -15,6 +15,8 @@ public static class LicenseManager
 {
     public static void InitLicense(string license, ILicenseVerificationListener listener)
     {
-        Task.Run(() => listener?.OnLicenseVerified(false, "The licence could not be verified: there is no licence server here."));
+        const string refusal = "The licence could not be verified: there is no licence server here.";
+        System.Console.WriteLine($"[Dynamsoft] licence '{license}' refused: {refusal}");
+        Task.Run(() => listener?.OnLicenseVerified(false, refusal));
     }
 }

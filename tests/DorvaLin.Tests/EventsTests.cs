@@ -24,6 +24,16 @@ public class EventsTests
         throw new Xunit.Sdk.XunitException($"no '{text}' after '{row}' on:\n{run.Screen}");
     }
 
+    /// <summary>What the server and the stand-ins print while it lives.</summary>
+    sealed class Printed : IDisposable
+    {
+        readonly TextWriter _console = Console.Out;
+        readonly StringWriter _text = new();
+        public Printed() => Console.SetOut(TextWriter.Synchronized(_text));
+        public string[] Lines => _text.ToString().Split('\n');
+        public void Dispose() => Console.SetOut(_console);
+    }
+
     /// <summary>What the server received on route, waiting for the app's background send.</summary>
     static Received WaitReceived(AppRun run, string route, Func<Received, bool> test = null)
     {
@@ -109,36 +119,25 @@ public class EventsTests
     [Fact]
     public async Task ListField_ValuesDownloadedWhenAbsent_RefreshDownloadsAgain_ChoiceFillsField()
     {
-        var printed = new StringWriter();
-        var console = Console.Out;
-        Console.SetOut(printed);
-        try
-        {
-            await using var run = await AppRun.StartAsync();
-            run.SignIn();
-            run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventend.png")}", "tap {FIN DE MISSION}");
+        using var printed = new Printed();
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventend.png")}", "tap {FIN DE MISSION}");
+        int Downloads() => printed.Lines.Count(l => l.StartsWith("GET data/reference") && l.Contains("entity=Reasons"));
 
-            // The reasons are not stored yet: they are downloaded, then kept.
-            run.Do($"tap {After(run, "Motif", "Entry")}");
-            Assert.Contains("Marchandise avariée", run.Screen);
-            Assert.Single(Downloads(printed));
-            run.Do("tap {Fermer}");
-            run.Do($"tap {After(run, "Motif", "Entry")}");
-            Assert.Single(Downloads(printed));
+        // The reasons are not stored yet: they are downloaded, then kept.
+        run.Do($"tap {After(run, "Motif", "Entry")}");
+        Assert.Contains("Marchandise avariée", run.Screen);
+        Assert.Equal(1, Downloads());
+        run.Do("tap {Fermer}");
+        run.Do($"tap {After(run, "Motif", "Entry")}");
+        Assert.Equal(1, Downloads());
 
-            // Refresh downloads them again; the choice fills the field.
-            run.Do("tap {Actualiser}");
-            Assert.Equal(2, Downloads(printed).Count());
-            run.Do("tap {Livraison refusée}");
-            Assert.Contains("Entry: [REF]", run.Screen);
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-
-        static IEnumerable<string> Downloads(StringWriter printed) =>
-            printed.ToString().Split('\n').Where(l => l.StartsWith("GET data/reference") && l.Contains("entity=Reasons"));
+        // Refresh downloads them again; the choice fills the field.
+        run.Do("tap {Actualiser}");
+        Assert.Equal(2, Downloads());
+        run.Do("tap {Livraison refusée}");
+        Assert.Contains("Entry: [REF]", run.Screen);
     }
 
     [Fact]
@@ -203,5 +202,27 @@ public class EventsTests
         Assert.StartsWith("Signature:", file);
         using var png = SkiaSharp.SKBitmap.Decode(run.State.FileContents[file.Split(':')[1]]);
         Assert.Contains(png.Pixels, p => p.Red < 128);
+    }
+
+    [Fact]
+    public async Task ScannedDocument_RunsToTheLicenceCheck_RefusedHere_NothingAttached()
+    {
+        using var printed = new Printed();
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
+
+        // The capture popup asks for the licence, which no licence server grants here: no frame,
+        // so the shutter captures nothing; the back arrow closes it.
+        run.Do("tap {scan_document.png}");
+        Assert.Contains("(CameraOverlayCapturePopup)", run.Screen);
+        Assert.Contains(printed.Lines, l => l.StartsWith("[Dynamsoft] licence 'YOUR_DYNAMSOFT_LICENSE_KEY' refused"));
+        run.Do("tap {photo.png}");
+        Assert.Contains("(CameraOverlayCapturePopup)", run.Screen);
+        run.Do("tap {left_arrow.png}", "tap {Valider}");
+
+        var received = WaitReceived(run, "data/missionevents");
+        Assert.Equal("LIVC", (string)received.Body[0]["EventCode"]);
+        Assert.Null(received.Files);
     }
 }
