@@ -1,6 +1,7 @@
 // Stand-in for the phone: starts the app as Android does (MainApplication, then MainActivity),
 // shows its screen as text and hands it the user's touches, the hardware scanner's broadcasts,
-// push notification intents and the passing of time. Shared by Program (the console) and the tests.
+// push notification intents, other apps' activity results and the passing of time. Shared by
+// Program (the console) and the tests.
 using System.Reflection;
 using Android.Content;
 using Android.OS;
@@ -118,12 +119,24 @@ public sealed class Phone
                     return 0;
                 });
                 break;
+            case "result":
+                if (parts.Length < 2 || !int.TryParse(parts[1], out var resultCode)) return "usage: result CODE [EXTRA=ID,ID...]";
+                Loop.Invoke(() =>
+                {
+                    // Another app's activity (the e-CMR signing) ends: Android hands its result to MainActivity.
+                    var data = new Intent();
+                    var extra = parts.Length > 2 ? parts[2].Split('=', 2) : null;
+                    if (extra != null) data.PutStringArrayListExtra(extra[0], extra.Length > 1 ? extra[1].Split(',') : []);
+                    typeof(MainActivity).GetMethod("OnActivityResult", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(_activity, [0, (Android.App.Result)resultCode, data]);
+                    return 0;
+                });
+                break;
             case "wait":
                 if (parts.Length < 2 || !double.TryParse(parts[1], System.Globalization.CultureInfo.InvariantCulture, out var seconds) || seconds < 0) return "usage: wait SECONDS";
                 Thread.Sleep(TimeSpan.FromSeconds(seconds));
                 break;
             default:
-                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, scan, draw, push, wait, quit)";
+                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, scan, draw, push, result, wait, quit)";
         }
         if (error != null) return error;
         Loop.WaitIdle(Quiet, MaxWait);

@@ -225,4 +225,41 @@ public class EventsTests
         Assert.Equal("LIVC", (string)received.Body[0]["EventCode"]);
         Assert.Null(received.Files);
     }
+
+    [Fact]
+    public async Task Ecmr_DraftsIssued_SignFreightReachesZaldaZa_ResultOptionsWork()
+    {
+        using var printed = new Printed();
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        const string row = "Dest : AZ LIDL BLAGNAC";
+        run.Do($"tap {After(run, row, "eventend.png")}", "tap {LIVRÉ E-CMR}", "tap {Valider}");
+
+        // The order's draft document is issued, the issued one is not; then signing asks the
+        // ZaldaZa SDK, whose app is not on this phone.
+        Assert.Equal(new[] { "ECMR-AZ-0001" }, run.State.Received.Where(r => r.Route == "ecmr/freightDocument/issue").Select(r => (string)r.Body));
+        Assert.Contains(printed.Lines, l => l.Contains("TrackError") && l.Contains("ZaldaZa n'est pas installée"));
+        Assert.Contains(printed.Lines, l => l.Contains("ZaldaZaDriveServiceAndroid.SignFreight"));
+
+        // A failed signing comes back as the e-CMR app's result: retry closes the options...
+        run.Do("result 3009");
+        Assert.Contains("(EcmrOptionPopup)", run.Screen);
+        run.Do("tap {Renvoyer l'evenement}");
+        Assert.Contains("Button: LIVRÉ E-CMR", run.Screen);
+        // ...another event goes back to the list...
+        run.Do("tap {Valider}", "result 1006", "tap {Choisir le document}");
+        Assert.Contains("Row: LIVRÉ E-CMR", run.Screen);
+        // ...and the event is saved without the signature.
+        run.Do("tap {LIVRÉ E-CMR}", "tap {Valider}", "result 3009", "tap {Valider l'evenement}");
+        Assert.Contains("(MissionsPage)", run.Screen);
+        var saved = (JObject)WaitReceived(run, "data/missionevents").Body[0];
+        Assert.Equal(("LIVECMR", 1000124), ((string)saved["EventCode"], (int)saved["MissionId"]));
+        Assert.False(saved["EcmrDocSigned"]?.HasValues ?? false);
+
+        // A signing that succeeds saves the event with the signed documents.
+        run.Do($"tap {After(run, row, "eventend.png")}", "tap {LIVRÉ E-CMR}", "tap {Valider}", "result 3007 signedFreightDocuments=ECMR-AZ-0001,ECMR-AZ-0002");
+        Assert.Contains("(MissionsPage)", run.Screen);
+        var signed = WaitReceived(run, "data/missionevents", r => r.Body[0]["EcmrDocSigned"]?.HasValues == true).Body[0];
+        Assert.Equal(new[] { "ECMR-AZ-0001", "ECMR-AZ-0002" }, signed["EcmrDocSigned"].Select(id => (string)id));
+    }
 }
