@@ -20,9 +20,6 @@ static class Essentials
     public static void Install(string dataDir, Microsoft.Maui.Devices.Sensors.Location position, string photo, TextWriter log)
     {
         var files = new FileSystemImpl(dataDir);
-        // Android's ApplicationData and LocalApplicationData folders lie in the app's own files folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(files.AppDataDirectory, ".config")).FullName);
-        Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(files.AppDataDirectory, ".local", "share")).FullName);
         Set(typeof(Preferences), "SetDefault", new PreferencesImpl(Path.Combine(dataDir, "preferences.json")));
         Set(typeof(SecureStorage), "SetDefault", new SecureStorageImpl(new PreferencesImpl(Path.Combine(dataDir, "securestorage.json"))));
         Set(typeof(FileSystem), "SetCurrent", files);
@@ -91,6 +88,9 @@ static class Essentials
         {
             AppDataDirectory = Directory.CreateDirectory(Path.Combine(dataDir, "files")).FullName;
             CacheDirectory = Directory.CreateDirectory(Path.Combine(dataDir, "cache")).FullName;
+            // Android's .NET puts Environment's ApplicationData and LocalApplicationData in the app's files folder.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(AppDataDirectory, ".config")).FullName);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Directory.CreateDirectory(Path.Combine(AppDataDirectory, ".local", "share")).FullName);
         }
         public string CacheDirectory { get; }
         public string AppDataDirectory { get; }

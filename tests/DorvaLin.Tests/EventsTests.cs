@@ -210,7 +210,11 @@ public class EventsTests
         using var printed = new Printed();
         await using var run = await AppRun.StartAsync();
         run.SignIn();
-        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
+        // Starting offers the events for a start only.
+        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}");
+        Assert.Contains("LIVRÉ CONFORME", run.Screen);
+        Assert.DoesNotContain("FIN DE MISSION", run.Screen);
+        run.Do("tap {LIVRÉ CONFORME}");
 
         // The capture popup asks for the licence, which no licence server grants here: no frame,
         // so the shutter captures nothing; the back arrow closes it.
