@@ -136,7 +136,7 @@ public sealed class Phone
                 Thread.Sleep(TimeSpan.FromSeconds(seconds));
                 break;
             default:
-                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, scan, draw, push, result, wait, quit)";
+                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, scan, draw, push, wait, quit)";
         }
         if (error != null) return error;
         Loop.WaitIdle(Quiet, MaxWait);

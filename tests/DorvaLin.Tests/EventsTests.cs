@@ -10,6 +10,13 @@ namespace DorvaLin.Tests;
 /// </summary>
 public class EventsTests
 {
+    /// <summary>Signs in and waits until the missions, loaded in the background, are listed.</summary>
+    static void SignIn(AppRun run)
+    {
+        run.SignIn();
+        for (var i = 0; i < 40 && !run.Screen.Contains("Dest : AZ GEMO BLAGNAC"); i++) run.Do("wait 0.25");
+    }
+
     /// <summary>The number of the first line holding text after the line holding row.</summary>
     static int After(AppRun run, string row, string text)
     {
@@ -34,23 +41,23 @@ public class EventsTests
         public void Dispose() => Console.SetOut(_console);
     }
 
-    /// <summary>What the server received on route, waiting for the app's background send.</summary>
-    static Received WaitReceived(AppRun run, string route, Func<Received, bool> test = null)
+    /// <summary>What the server received on route with an event of that code, waiting for the app's background send.</summary>
+    static Received WaitReceived(AppRun run, string route, string code, Func<JToken, bool> test = null)
     {
         for (var i = 0; i < 100; i++)
         {
-            var found = run.State.Received.FirstOrDefault(r => r.Route == route && (test == null || test(r)));
+            var found = run.State.Received.FirstOrDefault(r => r.Route == route && r.Body.Any(e => (string)e["EventCode"] == code && (test == null || test(e))));
             if (found != null) return found;
             Thread.Sleep(100);
         }
-        throw new Xunit.Sdk.XunitException($"nothing received on {route}: {string.Join(", ", run.State.Received.Select(r => r.Route))}");
+        throw new Xunit.Sdk.XunitException($"no {code} received on {route}: {string.Join(", ", run.State.Received.Select(r => r.Route))}");
     }
 
     [Fact]
     public async Task EndEvent_ScenarioChosen_CardsFilled_RequirementChecked_EventSentAndMissionClosed()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         const string livRow = "Exp : AZ DOCK MediClass";
 
         // Two scenarios fit a delivery mission: the choice popup, then the end events.
@@ -82,7 +89,7 @@ public class EventsTests
         // Back to the list without the closed mission; the event is sent at once.
         Assert.Contains("(MissionsPage)", run.Screen);
         Assert.DoesNotContain(livRow, run.Screen);
-        var evt = (JObject)WaitReceived(run, "data/missionevents").Body[0];
+        var evt = WaitReceived(run, "data/missionevents", "FINMIS").Body.Single(e => (string)e["EventCode"] == "FINMIS");
         Assert.Equal("FINMIS", (string)evt["EventCode"]);
         Assert.Equal(999124, (int)evt["MissionId"]);
         Assert.Equal("RAS", (string)evt["Comment"]);
@@ -98,7 +105,7 @@ public class EventsTests
     public async Task SeveralMissions_LongPressSelectAndEnd_SameEventOnEachMission()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
 
         // A long press starts the selection with that mission; a tap adds another.
         run.Do($"press {After(run, "Dest : AZ GEMO BLAGNAC", "Tap/Press")}");
@@ -110,9 +117,8 @@ public class EventsTests
         run.Do($"tap {After(run, "Remorque", "Entry")}", "tap {REM02}", "tap {Valider}");
         Assert.Contains("(MissionsPage)", run.Screen);
 
-        var events = WaitReceived(run, "data/missionevents").Body;
+        var events = WaitReceived(run, "data/missionevents", "ATTREM").Body.Where(e => (string)e["EventCode"] == "ATTREM").ToList();
         Assert.Equal(new[] { 999123, 999124 }, events.Select(e => (int)e["MissionId"]).OrderBy(id => id));
-        Assert.All(events, e => Assert.Equal("ATTREM", (string)e["EventCode"]));
         Assert.All(events, e => Assert.Equal("REM02", (string)e["Trip"]["Trailer"]));
     }
 
@@ -121,7 +127,7 @@ public class EventsTests
     {
         using var printed = new Printed();
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventend.png")}", "tap {FIN DE MISSION}");
         int Downloads() => printed.Lines.Count(l => l.StartsWith("GET data/reference") && l.Contains("entity=Reasons"));
 
@@ -151,7 +157,7 @@ public class EventsTests
             File.WriteAllBytes(photo, bitmap.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray());
         }
         await using var run = await AppRun.StartAsync(photo);
-        run.SignIn();
+        SignIn(run);
         run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
 
         // One picture, seen in the list, deleted; then another one.
@@ -163,8 +169,7 @@ public class EventsTests
         Assert.Contains("(MissionsPage)", run.Screen);
 
         // Sent with the event, scaled to 1024 and in grey as the configuration asks.
-        var received = WaitReceived(run, "data/missionevent");
-        Assert.Equal("LIVC", (string)received.Body[0]["EventCode"]);
+        var received = WaitReceived(run, "data/missionevent", "LIVC");
         var file = Assert.Single(received.Files);
         Assert.StartsWith("Photos:", file);
         using var sent = SkiaSharp.SKBitmap.Decode(run.State.FileContents[file.Split(':')[1]]);
@@ -180,7 +185,7 @@ public class EventsTests
     public async Task Signature_CancelLeavesItEmpty_DrawnAndValidated_PngSentWithTheEvent()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
 
         run.Do("tap {ballpen2.png}");
@@ -196,7 +201,7 @@ public class EventsTests
         Assert.DoesNotContain("ballpen2.png", run.Screen);
         run.Do("tap {Valider}");
 
-        var received = WaitReceived(run, "data/missionevent");
+        var received = WaitReceived(run, "data/missionevent", "LIVC");
         Assert.Equal("Jean Client", (string)received.Body[0]["Signatory"]);
         var file = Assert.Single(received.Files);
         Assert.StartsWith("Signature:", file);
@@ -209,7 +214,7 @@ public class EventsTests
     {
         using var printed = new Printed();
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         // Starting offers the events for a start only.
         run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}");
         Assert.Contains("LIVRÉ CONFORME", run.Screen);
@@ -225,9 +230,7 @@ public class EventsTests
         Assert.Contains("(CameraOverlayCapturePopup)", run.Screen);
         run.Do("tap {left_arrow.png}", "tap {Valider}");
 
-        var received = WaitReceived(run, "data/missionevents");
-        Assert.Equal("LIVC", (string)received.Body[0]["EventCode"]);
-        Assert.Null(received.Files);
+        Assert.Null(WaitReceived(run, "data/missionevents", "LIVC").Files);
     }
 
     [Fact]
@@ -235,7 +238,7 @@ public class EventsTests
     {
         using var printed = new Printed();
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         const string row = "Dest : AZ LIDL BLAGNAC";
         run.Do($"tap {After(run, row, "eventend.png")}", "tap {LIVRÉ E-CMR}", "tap {Valider}");
 
@@ -256,14 +259,14 @@ public class EventsTests
         // ...and the event is saved without the signature.
         run.Do("tap {LIVRÉ E-CMR}", "tap {Valider}", "result 3009", "tap {Valider l'evenement}");
         Assert.Contains("(MissionsPage)", run.Screen);
-        var saved = (JObject)WaitReceived(run, "data/missionevents").Body[0];
-        Assert.Equal(("LIVECMR", 1000124), ((string)saved["EventCode"], (int)saved["MissionId"]));
+        var saved = WaitReceived(run, "data/missionevents", "LIVECMR").Body.Single(e => (string)e["EventCode"] == "LIVECMR");
+        Assert.Equal(1000124, (int)saved["MissionId"]);
         Assert.False(saved["EcmrDocSigned"]?.HasValues ?? false);
 
         // A signing that succeeds saves the event with the signed documents.
         run.Do($"tap {After(run, row, "eventend.png")}", "tap {LIVRÉ E-CMR}", "tap {Valider}", "result 3007 signedFreightDocuments=ECMR-AZ-0001,ECMR-AZ-0002");
         Assert.Contains("(MissionsPage)", run.Screen);
-        var signed = WaitReceived(run, "data/missionevents", r => r.Body[0]["EcmrDocSigned"]?.HasValues == true).Body[0];
+        var signed = WaitReceived(run, "data/missionevents", "LIVECMR", e => e["EcmrDocSigned"]?.HasValues == true).Body.Single(e => e["EcmrDocSigned"]?.HasValues == true);
         Assert.Equal(new[] { "ECMR-AZ-0001", "ECMR-AZ-0002" }, signed["EcmrDocSigned"].Select(id => (string)id));
     }
 }
