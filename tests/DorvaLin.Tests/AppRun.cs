@@ -38,6 +38,22 @@ public sealed class AppRun : IAsyncDisposable
         return Screen = Phone.Screen();
     }
 
+    /// <summary>The back end goes down: the phone's calls to it fail until StartServerAsync.</summary>
+    public async Task StopServerAsync()
+    {
+        _stopped = State;
+        await Server.DisposeAsync();
+    }
+
+    /// <summary>The back end comes back on the same address, still knowing the tokens it gave.</summary>
+    public async Task StartServerAsync()
+    {
+        Server = await XCServerHost.StartAsync(Environment.GetEnvironmentVariable("DORVALIN_GATEWAY_URL").TrimEnd('/'));
+        foreach (var session in _stopped.Sessions) State.Sessions[session.Key] = session.Value;
+    }
+
+    ServerState _stopped;
+
     /// <summary>Runs commands in order; a "{text}" in a command stands for the number of the first line holding text.</summary>
     public string Do(params string[] commands)
     {

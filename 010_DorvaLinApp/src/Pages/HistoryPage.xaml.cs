@@ -4,7 +4,7 @@ using Microsoft.Maui.Controls.Xaml;
 namespace DorvaLin.App.Pages;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
-public partial class HistoryPage : ContentPage
+public partial class HistoryPage : Base.PageBase
 {
 	/// <summary>
 	/// The XAML sets its own BindingContext from the Locator resource, so the constructor takes no

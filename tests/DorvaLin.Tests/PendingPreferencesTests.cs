@@ -1,0 +1,85 @@
+using Xunit;
+
+namespace DorvaLin.Tests;
+
+/// <summary>The flyout's pending, history, preferences and debug pages (JOBS.md 19, 20, 25, 26).</summary>
+public class PendingPreferencesTests
+{
+    static int Posted(AppRun run) => run.State.Received.Count(r => r.Route == "data/missionevents");
+
+    static void RecordStartEvent(AppRun run) =>
+        run.Do("tap {eventstart.png}", "tap {ARRIVÉE SUR SITE CHARGEMENT}", "tap {Button: Valider}");
+
+    [Fact]
+    public async Task Pending_ListsWhatTheBackEndMissed_SendPostsIt_SentOnesCanBeSentAgain()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        await run.StopServerAsync();
+        RecordStartEvent(run);
+
+        var pending = run.Do("tap {Menu: Historique des événements scannés}");
+        Assert.Contains("list (1 row(s))", pending);
+        Assert.Contains("Arrivée sur site chargement", pending);
+
+        await run.StartServerAsync();
+        Assert.Contains("list (0 row(s))", run.Do("tap {Button: Envoyer}"));
+        Assert.Equal(1, Posted(run));
+
+        run.Do("tap {Menu: Préférences}", "tap {Afficher les événements déjà envoyés}", "tap {Menu: Historique des événements scannés}");
+        Assert.Contains("list (1 row(s))", run.Screen);
+        Assert.Contains("QuestionYesNoPopup", run.Do("tap {Tap: Mission:}"));
+        run.Do("tap {Oui}");
+        Assert.Equal(2, Posted(run));
+        run.Do("tap {Toolbar: Renvoyer}", "tap {Oui}");
+        Assert.Equal(3, Posted(run));
+    }
+
+    [Fact]
+    public async Task History_ListsSentEvents_ItsSendButtonPostsThePendingOnes()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        await run.StopServerAsync();
+        RecordStartEvent(run);
+        Assert.Contains("list (0 row(s))", run.Do("tap {Menu: Historique}"));
+
+        await run.StartServerAsync();
+        var history = run.Do("tap {Envoyer événements}");
+        Assert.Contains("list (1 row(s))", history);
+        Assert.Contains("Sent", history);
+        Assert.Equal(1, Posted(run));
+    }
+
+    [Fact]
+    public async Task Preferences_GetSettingsShowsFailureThenSuccess_DebugOpensDebugPage()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        run.Do("tap {Menu: Préférences}");
+        await run.StopServerAsync();
+        run.Do("tap {Recevoir les réglages}", "tap {Fermer}");
+        Assert.Contains("Impossible de recevoir de nouveaux paramètres", run.Screen);
+
+        await run.StartServerAsync();
+        Assert.Contains("Vos nouveaux paramètres ont été reçus", run.Do("tap {Recevoir les réglages}"));
+        Assert.Contains("(DebugPage)", run.Do("tap {Cell: Debug}"));
+    }
+
+    [Fact]
+    public async Task Debug_ShowsLogNewestFirst_DetailPopup_PurgeEmptiesStoredMissions()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.SignIn();
+        var debug = run.Do("tap {Menu: Préférences}", "tap {Recevoir les réglages}", "tap {Cell: Debug}");
+        Assert.True(debug.IndexOf("Row: EcmrGetSetting - Ok") < debug.IndexOf("Row: GetSetting - Ok"));
+        Assert.Contains("EcmrGetSetting - Ok", run.Do("tap {EcmrGetSetting - Ok}"));
+        Assert.Contains("MessagePopup", run.Screen);
+
+        run.Do("tap {Fermer}", "tap {Purge des Missions}");
+        await run.StopServerAsync();
+        // Started again with the back end down, the app can only show the missions it stored.
+        Assert.Contains("list (0 row(s))", run.Restart());
+        await run.StartServerAsync();
+    }
+}
