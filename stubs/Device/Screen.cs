@@ -163,7 +163,7 @@ sealed class Screen
 
     static IEnumerable<(string, object)> Flyout(Shell shell)
     {
-        foreach (var item in ((IShellController)shell).GetItems())
+        foreach (var item in shell.Items)
         {
             var menu = item.GetType().GetProperty("MenuItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(item) as MenuItem;
             if (menu != null) yield return (menu.Text, menu);
