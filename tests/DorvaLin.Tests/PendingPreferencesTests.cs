@@ -40,14 +40,16 @@ public class PendingPreferencesTests
     {
         await using var run = await AppRun.StartAsync();
         run.SignIn();
+        RecordStartEvent(run);
         await run.StopServerAsync();
         RecordStartEvent(run);
-        Assert.Contains("list (0 row(s))", run.Do("tap {Menu: Historique}"));
+        run.Restart();
+        var history = run.Do("tap {Menu: Historique}");
+        Assert.Contains("list (1 row(s))", history);
+        Assert.Contains("CHGARR", history);
 
         await run.StartServerAsync();
-        var history = run.Do("tap {Envoyer événements}");
-        Assert.Contains("list (1 row(s))", history);
-        Assert.Contains("Sent", history);
+        Assert.Contains("list (2 row(s))", run.Do("tap {Envoyer événements}"));
         Assert.Equal(1, Posted(run));
     }
 
