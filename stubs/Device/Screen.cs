@@ -189,8 +189,8 @@ sealed class Screen
             case ("tap", ShellItem si): shell.CurrentItem = si; break;
             case ("tap", Cell c): Invoke(c, "OnTapped"); break;
             case ("tap", ListView lv):
+                // As Android's list does, the tap selects the row itself (unless selection is off).
                 var (lvItem, cell) = ((object, Cell))item.Data;
-                lv.SelectedItem = lvItem;
                 var index = lv.ItemsSource.Cast<object>().ToList().IndexOf(lvItem);
                 typeof(ListView).GetMethod("NotifyRowTapped", [typeof(int), typeof(Cell)])?.Invoke(lv, [Math.Max(index, 0), cell]);
                 break;
@@ -206,6 +206,12 @@ sealed class Screen
                     }
                     else s.SelectedItem = ivItem;
                 }
+                break;
+            case ("tap", InputView input):
+                // A touch focuses the field. Headless, the app's Unfocus() reaches no platform view,
+                // so the field is first cleared as the platform would have done.
+                ((Microsoft.Maui.IView)input).IsFocused = false;
+                ((Microsoft.Maui.IView)input).IsFocused = true;
                 break;
             case ("tap" or "press", View v):
                 if (!Touch(verb, v)) return $"line {number} can't be {(verb == "tap" ? "tapped" : "long pressed")}";
