@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace DorvaLin.Tests;
@@ -17,22 +18,28 @@ public class PendingPreferencesTests
         run.SignIn();
         await run.StopServerAsync();
         RecordStartEvent(run);
+        // The delivery mission's end, scenario "scan", scan page left: its scans are kept as a draft.
+        var delivery = run.Screen[run.Screen.IndexOf("Exp : AZ DOCK")..];
+        run.Do($"tap {Regex.Match(delivery, @"(\d+)\. ImageButton: eventend").Groups[1].Value}", "tap {Traiter puis scanner}", "tap {Annuler}", "tap {Oui}");
 
         var pending = run.Do("tap {Menu: Historique des événements scannés}");
-        Assert.Contains("list (1 row(s))", pending);
+        Assert.Contains("list (2 row(s))", pending);
         Assert.Contains("Arrivée sur site chargement", pending);
+        Assert.Contains("Scan effectué", pending);
 
         await run.StartServerAsync();
         Assert.Contains("list (0 row(s))", run.Do("tap {Button: Envoyer}"));
         Assert.Equal(1, Posted(run));
+        Assert.Single(run.State.Received, r => r.Route == "data/scanevents");
 
         run.Do("tap {Menu: Préférences}", "tap {Afficher les événements déjà envoyés}", "tap {Menu: Historique des événements scannés}");
-        Assert.Contains("list (1 row(s))", run.Screen);
-        Assert.Contains("QuestionYesNoPopup", run.Do("tap {Tap: Mission:}"));
+        Assert.Contains("list (2 row(s))", run.Screen);
+        Assert.Contains("QuestionYesNoPopup", run.Do("tap {Tap: Mission:999123}"));
         run.Do("tap {Oui}");
         Assert.Equal(2, Posted(run));
         run.Do("tap {Toolbar: Renvoyer}", "tap {Oui}");
         Assert.Equal(3, Posted(run));
+        Assert.Equal(2, run.State.Received.Count(r => r.Route == "data/scanevents"));
     }
 
     [Fact]
