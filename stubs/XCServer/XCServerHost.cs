@@ -297,6 +297,8 @@ namespace DorvaLin.XCServer
             {
                 configuration.DetailTemplates = settings.DetailTemplates;
             }
+            // The company's list models beside the mock's own.
+            configuration.Templates.AddRange(settings.Templates);
             return configuration;
         }
 

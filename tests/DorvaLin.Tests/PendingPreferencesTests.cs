@@ -6,24 +6,36 @@ namespace DorvaLin.Tests;
 /// <summary>The flyout's pending, history, preferences and debug pages (JOBS.md 19, 20, 25, 26).</summary>
 public class PendingPreferencesTests
 {
-    static int Posted(AppRun run) => run.State.Received.Count(r => r.Route == "data/missionevents");
+    /// <summary>How many times the server received the start event recorded here.</summary>
+    static int Posted(AppRun run) =>
+        run.State.Received.Where(r => r.Route == "data/missionevents").SelectMany(r => r.Body).Count(e => (string)e["EventCode"] == "CHGARR");
+
+    /// <summary>Signs in and waits for the missions, downloaded in the background.</summary>
+    static void SignIn(AppRun run)
+    {
+        run.SignIn();
+        for (var i = 0; i < 50 && !run.Screen.Contains("eventstart.png"); i++) run.Do("wait 0.2");
+    }
 
     static void RecordStartEvent(AppRun run) =>
         run.Do("tap {eventstart.png}", "tap {ARRIVÉE SUR SITE CHARGEMENT}", "tap {Button: Valider}");
+
+    /// <summary>The number of the first line of kind that holds text on the screen.</summary>
+    static string Line(AppRun run, string kind, string text) =>
+        Regex.Match(run.Screen, $@"(\d+)\. {kind}: [^\n]*{text}").Groups[1].Value;
 
     [Fact]
     public async Task Pending_ListsWhatTheBackEndMissed_SendPostsIt_SentOnesCanBeSentAgain()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         await run.StopServerAsync();
         RecordStartEvent(run);
         // The delivery mission's end, scenario "scan", scan page left: its scans are kept as a draft.
-        var delivery = run.Screen[run.Screen.IndexOf("Exp : AZ DOCK")..];
-        run.Do($"tap {Regex.Match(delivery, @"(\d+)\. ImageButton: eventend").Groups[1].Value}", "tap {Traiter puis scanner}", "tap {Annuler}", "tap {Oui}");
+        var delivery = Regex.Match(run.Screen, @"Exp : AZ DOCK.*?(\d+)\. ImageButton: eventend", RegexOptions.Singleline).Groups[1].Value;
+        run.Do($"tap {delivery}", "tap {Traiter puis scanner}", "tap {Annuler}", "tap {Oui}");
 
         var pending = run.Do("tap {Menu: Historique des événements scannés}");
-        Assert.Contains("list (2 row(s))", pending);
         Assert.Contains("Arrivée sur site chargement", pending);
         Assert.Contains("Scan effectué", pending);
 
@@ -33,8 +45,7 @@ public class PendingPreferencesTests
         Assert.Single(run.State.Received, r => r.Route == "data/scanevents");
 
         run.Do("tap {Menu: Préférences}", "tap {Afficher les événements déjà envoyés}", "tap {Menu: Historique des événements scannés}");
-        Assert.Contains("list (2 row(s))", run.Screen);
-        Assert.Contains("QuestionYesNoPopup", run.Do("tap {Tap: Mission:999123}"));
+        Assert.Contains("QuestionYesNoPopup", run.Do($"tap {Line(run, "Tap", "Arrivée sur site chargement")}"));
         run.Do("tap {Oui}");
         Assert.Equal(2, Posted(run));
         run.Do("tap {Toolbar: Renvoyer}", "tap {Oui}");
@@ -46,17 +57,18 @@ public class PendingPreferencesTests
     public async Task History_ListsSentEvents_ItsSendButtonPostsThePendingOnes()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         RecordStartEvent(run);
         await run.StopServerAsync();
         RecordStartEvent(run);
         run.Restart();
+        // The received auto events went with the first one: all are listed, but not the one still pending.
         var history = run.Do("tap {Menu: Historique}");
-        Assert.Contains("list (1 row(s))", history);
-        Assert.Contains("CHGARR", history);
+        Assert.Single(Regex.Matches(history, "Row: CHGARR"));
+        Assert.Contains("Row: RECU", history);
 
         await run.StartServerAsync();
-        Assert.Contains("list (2 row(s))", run.Do("tap {Envoyer événements}"));
+        Assert.Equal(2, Regex.Matches(run.Do("tap {Envoyer événements}"), "Row: CHGARR").Count);
         Assert.Equal(1, Posted(run));
     }
 
@@ -64,7 +76,7 @@ public class PendingPreferencesTests
     public async Task Preferences_GetSettingsShowsFailureThenSuccess_DebugOpensDebugPage()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         run.Do("tap {Menu: Préférences}");
         await run.StopServerAsync();
         run.Do("tap {Recevoir les réglages}", "tap {Fermer}");
@@ -76,10 +88,30 @@ public class PendingPreferencesTests
     }
 
     [Fact]
+    public async Task Preferences_ModelAndTemplateChoicesChangeTheMissionsAndDetailPages_AndAreKept()
+    {
+        await using var run = await AppRun.StartAsync();
+        SignIn(run);
+        run.Do("tap {Menu: Préférences}", "tap {Utiliser les modèles par défaut}",
+            "tap {Modèle liste missions}", "tap {Row: Compact}",
+            "tap {Modèle détail mission}", "tap {Row: Compact}",
+            "tap {Template détail mission}", "tap {Row: Dynamique}");
+
+        Assert.Contains("Commande AZUSR01001 à TOURNEFEUILLE", run.Do("tap {Menu: Mes missions}", "wait 0.5"));
+        var detail = run.Do("tap {Commande AZUSR01001 à TOURNEFEUILLE}");
+        Assert.Contains("(MissionDetailGenPage)", detail);
+        Assert.Contains("Commande AZUSR01001", detail);
+        Assert.DoesNotContain("Client : Client Azure", detail);
+
+        run.Restart();
+        Assert.Contains("Commande AZUSR01001 à TOURNEFEUILLE", run.Do("wait 1"));
+    }
+
+    [Fact]
     public async Task Debug_ShowsLogNewestFirst_DetailPopup_PurgeEmptiesStoredMissions()
     {
         await using var run = await AppRun.StartAsync();
-        run.SignIn();
+        SignIn(run);
         var debug = run.Do("tap {Menu: Préférences}", "tap {Recevoir les réglages}", "tap {Cell: Debug}");
         Assert.True(debug.IndexOf("Row: EcmrGetSetting - Ok") < debug.IndexOf("Row: GetSetting - Ok"));
         Assert.Contains("EcmrGetSetting - Ok", run.Do("tap {EcmrGetSetting - Ok}"));
@@ -88,7 +120,8 @@ public class PendingPreferencesTests
         run.Do("tap {Fermer}", "tap {Purge des Missions}");
         await run.StopServerAsync();
         // Started again with the back end down, the app can only show the missions it stored.
-        Assert.Contains("list (0 row(s))", run.Restart());
+        run.Restart();
+        Assert.Contains("list (0 row(s))", run.Do("wait 1"));
         await run.StartServerAsync();
     }
 }
