@@ -113,7 +113,7 @@ public class PendingPreferencesTests
         await using var run = await AppRun.StartAsync();
         SignIn(run);
         var debug = run.Do("tap {Menu: Préférences}", "tap {Recevoir les réglages}", "tap {Cell: Debug}");
-        Assert.True(debug.IndexOf("Row: EcmrGetSetting - Ok") < debug.IndexOf("Row: GetSetting - Ok"));
+        Assert.InRange(debug.IndexOf("Row: EcmrGetSetting - Ok"), 0, debug.IndexOf("Row: GetSetting - Ok"));
         Assert.Contains("EcmrGetSetting - Ok", run.Do("tap {EcmrGetSetting - Ok}"));
         Assert.Contains("MessagePopup", run.Screen);
 
