@@ -14,7 +14,7 @@ public class PendingPreferencesTests
     static void SignIn(AppRun run)
     {
         run.SignIn();
-        for (var i = 0; i < 50 && !run.Screen.Contains("eventstart.png"); i++) run.Do("wait 0.2");
+        run.Shown("eventstart.png");
     }
 
     static void RecordStartEvent(AppRun run) =>
@@ -97,14 +97,15 @@ public class PendingPreferencesTests
             "tap {Modèle détail mission}", "tap {Row: Compact}",
             "tap {Template détail mission}", "tap {Row: Dynamique}");
 
-        Assert.Contains("Commande AZUSR01001 à TOURNEFEUILLE", run.Do("tap {Menu: Mes missions}", "wait 0.5"));
+        run.Do("tap {Menu: Mes missions}");
+        Assert.Contains("Commande AZUSR01001 à TOURNEFEUILLE", run.Shown("Commande AZUSR01001"));
         var detail = run.Do("tap {Commande AZUSR01001 à TOURNEFEUILLE}");
         Assert.Contains("(MissionDetailGenPage)", detail);
         Assert.Contains("Commande AZUSR01001", detail);
         Assert.DoesNotContain("Client : Client Azure", detail);
 
         run.Restart();
-        Assert.Contains("Commande AZUSR01001 à TOURNEFEUILLE", run.Do("wait 1"));
+        Assert.Contains("Commande AZUSR01001 à TOURNEFEUILLE", run.Shown("Commande AZUSR01001"));
     }
 
     [Fact]
