@@ -96,8 +96,8 @@ public sealed class Phone
         string error = null;
         switch (parts[0])
         {
-            case "tap" or "press" or "type" or "pick" or "draw":
-                if (parts.Length < 2 || !int.TryParse(parts[1], out var n)) return $"usage: {parts[0]} N{(parts[0] is "tap" or "press" ? "" : " ...")}";
+            case "tap" or "press" or "enter" or "type" or "pick" or "draw":
+                if (parts.Length < 2 || !int.TryParse(parts[1], out var n)) return $"usage: {parts[0]} N{(parts[0] is "tap" or "press" or "enter" ? "" : " ...")}";
                 if (parts[0] is "type" or "pick" or "draw" && parts.Length < 3) return $"usage: {parts[0]} N {(parts[0] == "pick" ? "index" : parts[0] == "draw" ? "x,y x,y ..." : "text")}";
                 error = Loop.Invoke(() => _screen.Act(parts[0], n, parts.Length > 2 ? parts[2] : null, Microsoft.Maui.Controls.Application.Current?.Windows.FirstOrDefault()?.Page as Shell));
                 break;
@@ -136,7 +136,7 @@ public sealed class Phone
                 Thread.Sleep(TimeSpan.FromSeconds(seconds));
                 break;
             default:
-                return $"unknown command '{parts[0]}' (tap, press, type, pick, back, scan, draw, push, result, wait, quit)";
+                return $"unknown command '{parts[0]}' (tap, press, enter, type, pick, back, scan, draw, push, result, wait, quit)";
         }
         if (error != null) return error;
         Loop.WaitIdle(Quiet, MaxWait);

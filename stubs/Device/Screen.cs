@@ -1,5 +1,6 @@
 // Stand-in for the phone's screen and finger: renders the shown page as numbered text lines and
-// acts on a numbered line (tap, long press, typing, picking, drawing), as a user's touch would.
+// acts on a numbered line (tap, long press, typing and the keyboard's action key, picking,
+// drawing), as a user's touch would.
 using System.Collections;
 using System.Globalization;
 using System.Reflection;
@@ -71,6 +72,14 @@ sealed class Screen
             case ListView lv: Rows(lv, depth); walkChildren = false; break;
             case ItemsView iv: Rows(iv, depth); walkChildren = false; break;
             case TableView tv: Cells(tv, depth); walkChildren = false; break;
+            case SwipeView sv:
+                // What a finger's swipe reveals: the swipe items, then the content.
+                foreach (var si in new[] { sv.LeftItems, sv.RightItems, sv.TopItems, sv.BottomItems }.Where(x => x != null).SelectMany(x => x))
+                    if (si is not (SwipeItem { IsVisible: false } or VisualElement { IsVisible: false }))
+                        Add("Swipe", si, si is SwipeItem it ? it.Text : FirstText((Element)si), depth + 1);
+                if (sv.Content != null) Walk(sv.Content, depth + 1);
+                walkChildren = false;
+                break;
         }
         if (e is View v && !(e is Button or ImageButton) && Tappable(v)) Add(LongPressable(v) ? "Tap/Press" : "Tap", v, FirstText(v), depth);
         if (!walkChildren) return;
@@ -148,6 +157,7 @@ sealed class Screen
             if (x is VisualElement { IsVisible: false } || texts.Count >= 3) return;
             var t = x switch { Label l => LabelText(l), Button b => b.Text, _ => null };
             if (!string.IsNullOrWhiteSpace(t)) texts.Add(t.Trim());
+            if (x is SwipeView { Content: { } content }) { Collect(content); return; }
             foreach (var c in ((IVisualTreeElement)x).GetVisualChildren().OfType<Element>()) Collect(c);
         }
         Collect(e);
@@ -179,6 +189,7 @@ sealed class Screen
         var item = _items[number - 1];
         switch (verb, item.Target)
         {
+            case ("tap", Microsoft.Maui.ISwipeItem si): si.OnInvoked(); break;
             case ("tap", Button b): ((IButtonController)b).SendClicked(); break;
             case ("tap", ImageButton ib): ((IButtonController)ib).SendClicked(); break;
             case ("tap", Switch sw): sw.IsToggled = !sw.IsToggled; break;
@@ -216,6 +227,7 @@ sealed class Screen
             case ("tap" or "press", View v):
                 if (!Touch(verb, v)) return $"line {number} can't be {(verb == "tap" ? "tapped" : "long pressed")}";
                 break;
+            case ("enter", Entry en): en.SendCompleted(); break; // the keyboard's action key
             case ("type", SearchBar sb): sb.Text = argument; sb.OnSearchButtonPressed(); break;
             case ("type", InputView input): input.Text = argument; break;
             case ("type", DatePicker dp): dp.Date = DateTime.Parse(argument, CultureInfo.InvariantCulture); break;

@@ -66,6 +66,7 @@ namespace DorvaLin.Service.Consumer.Mock
             conf.Templates = getTemplates();
             conf.DetailTemplates = getDetailTemplates();
             conf.Scenarios = getScenarios();
+            conf.ScanConfiguration = getScanConfiguration();
             conf.PictureConfiguration = new PictureConfiguration { MaxSize = EImageScaleSize.Size_Small, ColorMode = EImageColorMode.Black_And_White };
 
             return conf;
@@ -232,6 +233,7 @@ namespace DorvaLin.Service.Consumer.Mock
                 Templates = getTemplates(),
                 DetailTemplates = getDetailTemplates(),
                 Scenarios = getScenarios(),
+                ScanConfiguration = getScanConfiguration(),
                 PictureConfiguration = new PictureConfiguration { MaxSize = EImageScaleSize.Size_Small, ColorMode = EImageColorMode.Black_And_White },
                 Company = new Company
                 {
@@ -277,6 +279,7 @@ namespace DorvaLin.Service.Consumer.Mock
                 TransportOrderId = order.Id,
                 Memo = new List<string> { $"MEMO CHAUFFEUR MISSION - {idMission}" },
                 Type = EMissionType.CHG,
+                TransportParameters = new TransportParameters { HandlingUnitQuantity = order.HandlingUnits.Count },
                 DateStart = order.Loads[0].DateStart,
                 DateEnd = order.Loads[0].DateStart.AddHours(1),
                 SyncDate = DateTime.Now,
@@ -297,6 +300,7 @@ namespace DorvaLin.Service.Consumer.Mock
                 TransportOrderId = order.Id,
                 Memo = new List<string> { $"MEMO CHAUFFEUR MISSION - {idMission}" },
                 Type = EMissionType.LIV,
+                TransportParameters = new TransportParameters { HandlingUnitQuantity = order.HandlingUnits.Count },
                 DateStart = order.Deliveries[0].DateStart,
                 DateEnd = order.Deliveries[0].DateStart.AddHours(1),
                 SyncDate = DateTime.Now,
@@ -453,6 +457,21 @@ namespace DorvaLin.Service.Consumer.Mock
             {
                 new Scenario { Type = EEventScenario.Intervention, MissionTypes = new List<EMissionType> { EMissionType.CHG, EMissionType.LIV } },
                 new Scenario { Type = EEventScenario.Photo, MissionTypes = new List<EMissionType> { EMissionType.LIV } },
+            };
+        }
+        // Scans are validated by the load or delivery event, the delivery closing the mission; a
+        // scanned unit may carry a damage event; units may be added while unloading.
+        ScanConfiguration getScanConfiguration()
+        {
+            return new ScanConfiguration
+            {
+                ScanEventMethod = EScanEventMethod.Normal,
+                LoadEvent = new MobileEvent { Code = "CHGC", Label = "Chargé Conforme", Type = "C" },
+                DeliveryEvent = new MobileEvent { Code = "LIVC", Label = "Livré Conforme", Type = "L", EndOfMission = true },
+                Events = new List<MobileEvent> { new MobileEvent { Code = "AVARIE", Label = "Colis endommagé" } },
+                UniqueEventBarcode = true,
+                AddOnFlyUnload = true,
+                CanUnloadMoreUm = true,
             };
         }
         List<DisplayTemplate> getTemplates()

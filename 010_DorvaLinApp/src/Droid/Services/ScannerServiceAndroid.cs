@@ -18,7 +18,6 @@ namespace DorvaLin.App.Droid.Services
         public event DataReadEventHandler DataRead;
 
         private MainActivity _context;
-        private ScanReceiver _scanReceiver;
         private string scannedData = string.Empty;
         private bool canDetect;
         private bool skipNext;
@@ -44,32 +43,19 @@ namespace DorvaLin.App.Droid.Services
         public void Init(object context)
         {
             _context = (MainActivity) context;
+            // Scans and the status reply that Setup asks for come back through this receiver.
+            IntentFilter filter = new IntentFilter(ScanReceiver.IntentAction);
+            filter.AddAction(ScanServiceConstants.RESULT_ACTION);
+            filter.AddCategory(ScanReceiver.IntentCategory);
+            _context.RegisterReceiver(new ScanReceiver(this), filter);
         }
 
-        /// <summary>
-        /// Scans and status replies reach the app only through this receiver, registered while
-        /// the scanner is started.
-        /// </summary>
         public void Start()
         {
-            if (_scanReceiver == null)
-            {
-                IntentFilter filter = new IntentFilter();
-                filter.AddAction(ScanReceiver.IntentAction);
-                filter.AddAction(ScanServiceConstants.RESULT_ACTION);
-                filter.AddCategory(ScanReceiver.IntentCategory);
-                _scanReceiver = new ScanReceiver(this);
-                _context.RegisterReceiver(_scanReceiver, filter);
-            }
         }
 
         public void Stop()
         {
-            if (_scanReceiver != null)
-            {
-                _context.UnregisterReceiver(_scanReceiver);
-                _scanReceiver = null;
-            }
         }
 
         /// <summary>

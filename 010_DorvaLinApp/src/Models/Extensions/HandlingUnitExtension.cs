@@ -32,6 +32,7 @@ namespace DorvaLin.App.Models.Extensions
 		{
 			return new HandlingUnitApp()
 			{
+				OrderId = modelEntity.OrderId,
 				Code = modelEntity.Code,
 				Height = modelEntity.Height,
 				Label = modelEntity.Label,

@@ -48,7 +48,6 @@ namespace DorvaLin.Models.Metiers.Enums
         FTL_Loading,
         FTL_Unloading,
         LIV,
-        Loading,
         OUVR,
         Pickup,
         Standard,
@@ -56,8 +55,12 @@ namespace DorvaLin.Models.Metiers.Enums
         StDep,
         Unknown,
         unknown,
-        Unloading,
-        Waiting
+        Waiting,
+        /// <summary>
+        /// The scan page's names for the load (CHG) and delivery (LIV) missions.
+        /// </summary>
+        Loading = CHG,
+        Unloading = LIV
     }
 
     /// <summary>
