@@ -1,8 +1,8 @@
 // Stands in for the back end: the company's gateway and its API (token endpoint, auth, data, e-CMR,
 // GCU and push installation routes), as XCService, OIDCTokenService and XCPNService call it.
 // Accounts, settings and missions come from the project's own XCServiceMock; references, trailers,
-// documents, the GCU and the e-CMR settings from data/; what the app sends is kept in memory and
-// each request is printed on one line.
+// documents, the GCU, the e-CMR settings and the settings the mock leaves out from data/; what the
+// app sends is kept in memory and each request is printed on one line.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -16,6 +16,7 @@ using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DorvaLin.Models.Metiers.Wrappers;
+using DorvaLin.Models.Settings;
 using DorvaLin.Models.Settings.Connections;
 using DorvaLin.Service.Consumer;
 
@@ -61,6 +62,10 @@ namespace DorvaLin.XCServer
                 int at = username.LastIndexOf('@');
                 var auth = new ConnectionAuth { UserId = at < 0 ? username : username.Substring(0, at), GatewayCode = at < 0 ? string.Empty : username.Substring(at + 1), Password = form["password"] };
                 var result = await new XCServiceMock(auth.GatewayCode, auth.UserId).AuthConnectAsync(auth);
+                if (state.Passwords.TryGetValue(username, out var password) && password != auth.Password)
+                {
+                    result.ErrorCode = "Utilisateur ou mot de passe inconnu";
+                }
                 if (!string.IsNullOrEmpty(result.ErrorCode))
                 {
                     return state.Print(ctx, username, "refused: " + result.ErrorCode, Results.Json(new { error = "invalid_grant", error_description = result.ErrorCode }, statusCode: 400));
@@ -76,6 +81,7 @@ namespace DorvaLin.XCServer
                 var result = await new XCServiceMock(auth.GatewayCode, auth.UserId).AuthConnectAsync(auth);
                 // An empty ErrorCode tells the app that the login succeeded.
                 result.ErrorCode ??= string.Empty;
+                if (result.userMenuWrap != null) state.Complete(result.userMenuWrap);
                 return state.Print(ctx, auth.UserId + "@" + auth.GatewayCode, result.ErrorCode == string.Empty ? "connected" : "error: " + result.ErrorCode, ServerState.Json(result));
             });
 
@@ -101,7 +107,7 @@ namespace DorvaLin.XCServer
                 return ("sinceTimestamp=" + ctx.Request.Query["sinceTimestamp"] + " missions=" + string.Join(",", wrap.Missions.Select(m => m.Id)), ServerState.Json(wrap));
             });
 
-            state.Data(app, "GET", "data/settings", async (ctx, s) => ("", ServerState.Json(await new XCServiceMock(s.Company, s.User).DataSettingsAsync())));
+            state.Data(app, "GET", "data/settings", async (ctx, s) => ("", ServerState.Json(state.Complete(await new XCServiceMock(s.Company, s.User).DataSettingsAsync()))));
 
             state.Data(app, "POST", "data/missionevents", async (ctx, s) => state.ReceiveEvents(s, "data/missionevents", (await ServerState.ReadAsync<JObject>(ctx))["MissionEvents"], null));
             state.Data(app, "POST", "data/scanevents", async (ctx, s) => state.ReceiveEvents(s, "data/scanevents", (await ServerState.ReadAsync<JObject>(ctx))["ScanEvents"], null));
@@ -157,7 +163,11 @@ namespace DorvaLin.XCServer
                 return Task.FromResult(("document=" + id, ServerState.Json(document)));
             });
 
-            state.Data(app, "GET", "ecmr/settings", (ctx, s) => Task.FromResult(("", ServerState.Json(state.ReadData("ecmr.json")["Settings"]))));
+            state.Data(app, "GET", "ecmr/settings", (ctx, s) =>
+            {
+                var ecmr = state.ReadData("ecmr.json");
+                return Task.FromResult(("", ServerState.Json(ecmr["Users"]?[s.Name] ?? ecmr["Settings"])));
+            });
 
             state.Data(app, "POST", "ecmr/freightDocument/{id}/issue", (ctx, s) =>
             {
@@ -221,6 +231,14 @@ namespace DorvaLin.XCServer
                 return state.Print(ctx, user + "@" + company, "missions=" + string.Join(",", (wrap.Missions ?? new List<DorvaLin.Models.Metiers.Missions.Mission>()).Select(m => m.Id)), Results.Ok());
             });
 
+            // Changes a user's password on the server's side, as when it is changed elsewhere.
+            app.MapPost("admin/password", (HttpContext ctx) =>
+            {
+                string name = ctx.Request.Query["user"] + "@" + ctx.Request.Query["company"];
+                state.Passwords[name] = ctx.Request.Query["password"];
+                return state.Print(ctx, name, "password changed", Results.Ok());
+            });
+
             return app;
         }
     }
@@ -255,6 +273,12 @@ namespace DorvaLin.XCServer
         /// </summary>
         public ConcurrentDictionary<string, byte[]> FileContents { get; } = new ConcurrentDictionary<string, byte[]>();
 
+        /// <summary>
+        /// Passwords set on the server's side ("user@company" → password); a user with none here
+        /// signs in with any password, as in the mock.
+        /// </summary>
+        public ConcurrentDictionary<string, string> Passwords { get; } = new ConcurrentDictionary<string, string>();
+
         public ServerState(string dataFolder)
         {
             _dataFolder = dataFolder;
@@ -263,6 +287,21 @@ namespace DorvaLin.XCServer
         public JObject ReadData(string file)
         {
             return JObject.Parse(File.ReadAllText(Path.Combine(_dataFolder, file)));
+        }
+
+        /// <summary>
+        /// Adds the company settings of data/settings.json that the mock's configuration leaves out.
+        /// </summary>
+        public T Complete<T>(T configuration) where T : Configuration
+        {
+            var settings = ReadData("settings.json")["Settings"].ToObject<Configuration>();
+            configuration.MissionsSortPolicy ??= settings.MissionsSortPolicy;
+            configuration.EventAutoConfiguration ??= settings.EventAutoConfiguration;
+            if (configuration.DetailTemplates == null || configuration.DetailTemplates.Count == 0)
+            {
+                configuration.DetailTemplates = settings.DetailTemplates;
+            }
+            return configuration;
         }
 
         public static string BearerToken(HttpContext ctx)
