@@ -78,7 +78,7 @@ public class SignInTests
         Assert.NotEmpty(run.State.Installations);
 
         Assert.Contains("(LoginPage)", run.Do("tap {Déconnecter}"));
-        Assert.Empty(run.State.Installations);
+        AppRun.Until(() => run.State.Installations.IsEmpty);
         Assert.Empty(run.State.Sessions);
 
         var second = run.Restart();
