@@ -65,16 +65,17 @@ public sealed class AppRun : IAsyncDisposable
         return Screen;
     }
 
-    /// <summary>The number of the first screen line that holds text.</summary>
-    public int Line(string text)
+    /// <summary>The number of the first screen line that holds text (after the line holding after, if given).</summary>
+    public int Line(string text, string after = null)
     {
-        foreach (var line in Screen.Split('\n'))
+        var lines = Screen.Split('\n');
+        foreach (var line in lines.Skip(after == null ? 0 : Array.FindIndex(lines, l => l.Contains(after)) + 1))
         {
             var t = line.Trim();
             var dot = t.IndexOf(". ");
             if (dot > 0 && int.TryParse(t[..dot], out var n) && t.Contains(text)) return n;
         }
-        throw new Xunit.Sdk.XunitException($"no line holds '{text}' on:\n{Screen}");
+        throw new Xunit.Sdk.XunitException($"no line holds '{text}'{(after == null ? "" : $" after '{after}'")} on:\n{Screen}");
     }
 
     /// <summary>The screen once it shows text: lists are filled in the background after their page appears.</summary>
@@ -103,5 +104,28 @@ public sealed class AppRun : IAsyncDisposable
         if (!Phone.Loop.IsStopped) Phone.Kill();
         await Server.DisposeAsync();
         try { Directory.Delete(DataDir, true); } catch (IOException) { }
+    }
+
+    /// <summary>What the process prints while it lives: the server's request lines, the phone's notifications, the stand-ins' lines.</summary>
+    public sealed class Printed : IDisposable
+    {
+        readonly TextWriter _console = Console.Out;
+        readonly StringWriter _text = new();
+        readonly TextWriter _writer;
+
+        public Printed()
+        {
+            _writer = TextWriter.Synchronized(_text);
+            Console.SetOut(_writer);
+        }
+
+        public string[] Lines => ToString().Split('\n');
+
+        public override string ToString()
+        {
+            lock (_writer) return _text.ToString();
+        }
+
+        public void Dispose() => Console.SetOut(_console);
     }
 }

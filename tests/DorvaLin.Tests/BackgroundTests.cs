@@ -17,7 +17,7 @@ public class BackgroundTests
     [Fact]
     public async Task Alarms_DownloadTheMissionsAddedOnTheServer_AndTheirThirdPartiesDocuments()
     {
-        using var printed = new Printed();
+        using var printed = new AppRun.Printed();
         await using var run = await AppRun.StartAsync();
         Assert.DoesNotContain("AZUSR02001", run.SignIn());
         var wrap = await Missions("AZ2");
@@ -44,7 +44,7 @@ public class BackgroundTests
     [Fact]
     public async Task EventAuto_AsksOnArrival_YesIsSentByThePushAlarm_DoNotAskIsNotAskedAgain_InTheBackgroundItNotifies()
     {
-        using var printed = new Printed();
+        using var printed = new AppRun.Printed();
         await using var run = await AppRun.StartAsync();
         // Three loading missions at the phone's position: AZUSR02001's load (to a "Dest") and delivery, AZUSR03001's load.
         var wrap = await Missions("AZ2");
@@ -86,7 +86,7 @@ public class BackgroundTests
     [Fact]
     public async Task Push_RegistersWithTheUserTags_MissionCheckAndSettingsActions()
     {
-        using var printed = new Printed();
+        using var printed = new AppRun.Printed();
         await using var run = await AppRun.StartAsync();
         run.SignIn();
         var installation = run.State.Received.Last(r => r.Route == "api/installation").Body;
@@ -127,27 +127,7 @@ public class BackgroundTests
     static Task<MissionWrap> Missions(string user) => new XCServiceMock("AZMOCK", user).DataMissionsAsync(null);
 
     /// <summary>The server's request lines, one per request.</summary>
-    static List<string> Requests(Printed printed) =>
+    static List<string> Requests(AppRun.Printed printed) =>
         printed.ToString().Split('\n').Where(l => System.Text.RegularExpressions.Regex.IsMatch(l, "^(GET|POST|PUT|DELETE) ")).ToList();
 
-    /// <summary>What the process prints while the test runs: the server's request lines and the phone's notifications.</summary>
-    sealed class Printed : IDisposable
-    {
-        readonly TextWriter _console = Console.Out;
-        readonly StringWriter _text = new();
-        readonly TextWriter _writer;
-
-        public Printed()
-        {
-            _writer = TextWriter.Synchronized(_text);
-            Console.SetOut(_writer);
-        }
-
-        public override string ToString()
-        {
-            lock (_writer) return _text.ToString();
-        }
-
-        public void Dispose() => Console.SetOut(_console);
-    }
 }

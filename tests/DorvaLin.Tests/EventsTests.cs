@@ -14,31 +14,7 @@ public class EventsTests
     static void SignIn(AppRun run)
     {
         run.SignIn();
-        for (var i = 0; i < 40 && !run.Screen.Contains("Dest : AZ GEMO BLAGNAC"); i++) run.Do("wait 0.25");
-    }
-
-    /// <summary>The number of the first line holding text after the line holding row.</summary>
-    static int After(AppRun run, string row, string text)
-    {
-        var lines = run.Screen.Split('\n');
-        var start = Array.FindIndex(lines, l => l.Contains(row));
-        foreach (var line in lines.Skip(start + 1))
-        {
-            var t = line.Trim();
-            var dot = t.IndexOf(". ");
-            if (dot > 0 && int.TryParse(t[..dot], out var n) && t.Contains(text)) return n;
-        }
-        throw new Xunit.Sdk.XunitException($"no '{text}' after '{row}' on:\n{run.Screen}");
-    }
-
-    /// <summary>What the server and the stand-ins print while it lives.</summary>
-    sealed class Printed : IDisposable
-    {
-        readonly TextWriter _console = Console.Out;
-        readonly StringWriter _text = new();
-        public Printed() => Console.SetOut(TextWriter.Synchronized(_text));
-        public string[] Lines => _text.ToString().Split('\n');
-        public void Dispose() => Console.SetOut(_console);
+        run.Shown("Dest : AZ GEMO BLAGNAC");
     }
 
     /// <summary>What the server received on route with an event of that code, waiting for the app's background send.</summary>
@@ -61,7 +37,7 @@ public class EventsTests
         const string livRow = "Exp : AZ DOCK MediClass";
 
         // Two scenarios fit a delivery mission: the choice popup, then the end events.
-        run.Do($"tap {After(run, livRow, "eventend.png")}");
+        run.Do($"tap {run.Line("eventend.png", livRow)}");
         Assert.Contains("Que voulez-vous faire ?", run.Do());
         run.Do("tap {Traiter les missions}");
         Assert.Contains("(EventSelectionPage)", run.Screen);
@@ -80,10 +56,10 @@ public class EventsTests
         run.Do("tap {Fermer}");
 
         // The integer field keeps digits only.
-        run.Do($"type {After(run, "Palette", "Entry")} 7x");
+        run.Do($"type {run.Line("Entry", "Palette")} 7x");
         Assert.Contains("Entry: [7]", run.Screen);
-        run.Do($"type {After(run, "Lettre de voiture", "Entry")} LV-123", $"type {After(run, "Poids Tonne", "Entry")} 1,5",
-            $"tap {After(run, "Température dirigée", "CheckBox")}", $"type {After(run, "Kilométrage", "Entry")} 12345",
+        run.Do($"type {run.Line("Entry", "Lettre de voiture")} LV-123", $"type {run.Line("Entry", "Poids Tonne")} 1,5",
+            $"tap {run.Line("CheckBox", "Température dirigée")}", $"type {run.Line("Entry", "Kilométrage")} 12345",
             "type {Facultatif} RAS", "tap {Valider}");
 
         // Back to the list without the closed mission; the event is sent at once.
@@ -108,13 +84,13 @@ public class EventsTests
         SignIn(run);
 
         // A long press starts the selection with that mission; a tap adds another.
-        run.Do($"press {After(run, "Dest : AZ GEMO BLAGNAC", "Tap/Press")}");
-        run.Do($"tap {After(run, "Exp : AZ DOCK MediClass", "checkbox_unchecked.png")}", "tap {eventEnd.png}");
+        run.Do($"press {run.Line("Tap/Press", "Dest : AZ GEMO BLAGNAC")}");
+        run.Do($"tap {run.Line("checkbox_unchecked.png", "Exp : AZ DOCK MediClass")}", "tap {eventEnd.png}");
         Assert.Contains("(MultipleEventSelectionPage)", run.Screen);
 
         // The only event for several missions is chosen at once; its trailer comes from the back end.
         Assert.Contains("ATTELAGE REMORQUE", run.Screen);
-        run.Do($"tap {After(run, "Remorque", "Entry")}", "tap {REM02}", "tap {Valider}");
+        run.Do($"tap {run.Line("Entry", "Remorque")}", "tap {REM02}", "tap {Valider}");
         Assert.Contains("(MissionsPage)", run.Screen);
 
         var events = WaitReceived(run, "data/missionevents", "ATTREM").Body.Where(e => (string)e["EventCode"] == "ATTREM").ToList();
@@ -125,18 +101,18 @@ public class EventsTests
     [Fact]
     public async Task ListField_ValuesDownloadedWhenAbsent_RefreshDownloadsAgain_ChoiceFillsField()
     {
-        using var printed = new Printed();
+        using var printed = new AppRun.Printed();
         await using var run = await AppRun.StartAsync();
         SignIn(run);
-        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventend.png")}", "tap {FIN DE MISSION}");
+        run.Do($"tap {run.Line("eventend.png", "Dest : AZ GEMO BLAGNAC")}", "tap {FIN DE MISSION}");
         int Downloads() => printed.Lines.Count(l => l.StartsWith("GET data/reference") && l.Contains("entity=Reasons"));
 
         // The reasons are not stored yet: they are downloaded, then kept.
-        run.Do($"tap {After(run, "Motif", "Entry")}");
+        run.Do($"tap {run.Line("Entry", "Motif")}");
         Assert.Contains("Marchandise avariée", run.Screen);
         Assert.Equal(1, Downloads());
         run.Do("tap {Fermer}");
-        run.Do($"tap {After(run, "Motif", "Entry")}");
+        run.Do($"tap {run.Line("Entry", "Motif")}");
         Assert.Equal(1, Downloads());
 
         // Refresh downloads them again; the choice fills the field.
@@ -158,7 +134,7 @@ public class EventsTests
         }
         await using var run = await AppRun.StartAsync(photo);
         SignIn(run);
-        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
+        run.Do($"tap {run.Line("eventstart.png", "Dest : AZ GEMO BLAGNAC")}", "tap {LIVRÉ CONFORME}");
 
         // One picture, seen in the list, deleted; then another one.
         run.Do("tap {camera.png}", "tap {eye.png}");
@@ -186,7 +162,7 @@ public class EventsTests
     {
         await using var run = await AppRun.StartAsync();
         SignIn(run);
-        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}", "tap {LIVRÉ CONFORME}");
+        run.Do($"tap {run.Line("eventstart.png", "Dest : AZ GEMO BLAGNAC")}", "tap {LIVRÉ CONFORME}");
 
         run.Do("tap {ballpen2.png}");
         Assert.Contains("(SignaturePopup)", run.Screen);
@@ -212,11 +188,11 @@ public class EventsTests
     [Fact]
     public async Task ScannedDocument_RunsToTheLicenceCheck_RefusedHere_NothingAttached()
     {
-        using var printed = new Printed();
+        using var printed = new AppRun.Printed();
         await using var run = await AppRun.StartAsync();
         SignIn(run);
         // Starting offers the events for a start only.
-        run.Do($"tap {After(run, "Dest : AZ GEMO BLAGNAC", "eventstart.png")}");
+        run.Do($"tap {run.Line("eventstart.png", "Dest : AZ GEMO BLAGNAC")}");
         Assert.Contains("LIVRÉ CONFORME", run.Screen);
         Assert.DoesNotContain("FIN DE MISSION", run.Screen);
         run.Do("tap {LIVRÉ CONFORME}");
@@ -236,11 +212,11 @@ public class EventsTests
     [Fact]
     public async Task Ecmr_DraftsIssued_SignFreightReachesZaldaZa_ResultOptionsWork()
     {
-        using var printed = new Printed();
+        using var printed = new AppRun.Printed();
         await using var run = await AppRun.StartAsync();
         SignIn(run);
         const string row = "Dest : AZ LIDL BLAGNAC";
-        run.Do($"tap {After(run, row, "eventend.png")}", "tap {LIVRÉ E-CMR}", "tap {Valider}");
+        run.Do($"tap {run.Line("eventend.png", row)}", "tap {LIVRÉ E-CMR}", "tap {Valider}");
 
         // The order's draft document is issued, the issued one is not; then signing asks the
         // ZaldaZa SDK, whose app is not on this phone.
@@ -264,7 +240,7 @@ public class EventsTests
         Assert.False(saved["EcmrDocSigned"]?.HasValues ?? false);
 
         // A signing that succeeds saves the event with the signed documents.
-        run.Do($"tap {After(run, row, "eventend.png")}", "tap {LIVRÉ E-CMR}", "tap {Valider}", "result 3007 signedFreightDocuments=ECMR-AZ-0001,ECMR-AZ-0002");
+        run.Do($"tap {run.Line("eventend.png", row)}", "tap {LIVRÉ E-CMR}", "tap {Valider}", "result 3007 signedFreightDocuments=ECMR-AZ-0001,ECMR-AZ-0002");
         Assert.Contains("(MissionsPage)", run.Screen);
         var signed = WaitReceived(run, "data/missionevents", "LIVECMR", e => e["EcmrDocSigned"]?.HasValues == true).Body.Single(e => e["EcmrDocSigned"]?.HasValues == true);
         Assert.Equal(new[] { "ECMR-AZ-0001", "ECMR-AZ-0002" }, signed["EcmrDocSigned"].Select(id => (string)id));

@@ -10,24 +10,11 @@ public class ScanTests
 {
     const string Delivery = "Exp : AZ DOCK MediClass";
 
-    /// <summary>The number of the first line holding text after the line holding row.</summary>
-    static int After(AppRun run, string row, string text)
-    {
-        var lines = run.Screen.Split('\n');
-        foreach (var line in lines.Skip(Array.FindIndex(lines, l => l.Contains(row)) + 1))
-        {
-            var t = line.Trim();
-            var dot = t.IndexOf(". ");
-            if (dot > 0 && int.TryParse(t[..dot], out var n) && t.Contains(text)) return n;
-        }
-        throw new Xunit.Sdk.XunitException($"no '{text}' after '{row}' on:\n{run.Screen}");
-    }
-
     /// <summary>The delivery mission's end, scenario "scan": the scan page of its order's units.</summary>
     static void OpenScanPage(AppRun run)
     {
         run.Shown(Delivery);
-        run.Do($"tap {After(run, Delivery, "eventend.png")}", "tap {Traiter puis scanner}");
+        run.Do($"tap {run.Line("eventend.png", Delivery)}", "tap {Traiter puis scanner}");
         run.Shown("AZUSR0100100900");
     }
 
@@ -93,7 +80,7 @@ public class ScanTests
         run.Do("scan AZUSR0100100300", "tap {Evènement(s)}", "tap {Colis endommagé}");
         Assert.Contains("Row: AZUSR0100100300 | AVARIE", run.Screen);
 
-        run.Do($"tap {After(run, "Row: AZUSR0100100300", "Swipe: Annuler")}");
+        run.Do($"tap {run.Line("Swipe: Annuler", "Row: AZUSR0100100300")}");
         Assert.Contains("annuler le scan de l'entité", run.Screen);
         run.Do("tap {Oui}");
         Assert.Contains("0 / 9", run.Screen);
