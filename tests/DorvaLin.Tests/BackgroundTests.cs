@@ -111,11 +111,11 @@ public class BackgroundTests
         await using var run = await AppRun.StartAsync();
         run.SignIn();
         run.Do("tap {Déconnecter}");
-        Assert.Empty(run.State.Installations);
+        AppRun.Until(() => run.State.Installations.IsEmpty);
 
         // The push alarm would have run 20 s after the sign-in.
         run.Do("wait 22", "type {Mot de passe} pwd", "tap {Connexion}");
-        Assert.Single(run.State.Installations);
+        AppRun.Until(() => run.State.Installations.Count == 1);
 
         // The debug page lists the app's log, newest first.
         var rows = run.Do("tap {Préférences}", "tap {Debug}").Split('\n').Where(l => l.Contains(". Row: ")).ToList();

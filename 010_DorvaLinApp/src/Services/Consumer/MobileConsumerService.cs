@@ -914,7 +914,16 @@ namespace DorvaLin.App.Services.Consumer
         {
             XDebug.WriteLine("_notificationRegistrationService.UpdateRegistration -> reseting");
             LoggerService.Instance.Log($"Notification->Reset");
-            _notificationRegistrationService.DeregisterDeviceAsync();
+            // Done off the main thread before the logout goes on, while the token is still valid; a failed
+            // delete (offline) doesn't stop the rest.
+            try
+            {
+                Task.Run(_notificationRegistrationService.DeregisterDeviceAsync).GetAwaiter().GetResult();
+            }
+            catch (Exception e)
+            {
+                XDebug.WriteLine("DeregisterDeviceAsync failed : " + e.Message);
+            }
             var srv = IPlatformApplication.Current.Services.GetService<IBackgroundService>();
             srv.Stop();
 
@@ -1001,8 +1010,7 @@ namespace DorvaLin.App.Services.Consumer
         {
             LoggerService.Instance.Log($"Notification: '{Company}' '{User}'");
             // The device is deregistered first so that it isn't registered twice for a user.
-            _notificationRegistrationService.DeregisterDeviceAsync();
-            _notificationRegistrationService.RegisterDevice(User, Company);
+            _notificationRegistrationService.DeregisterDeviceAsync().ContinueWith(_ => _notificationRegistrationService.RegisterDevice(User, Company));
         }
 
         private void setLoginPreferences(string user, string companyId, string pwd)
