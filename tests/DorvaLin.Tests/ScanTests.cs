@@ -92,10 +92,16 @@ public class ScanTests
     }
 
     [Fact]
-    public async Task Cancel_KeepsADraft_Validate_AsksForTheMissing_SendsTheDeliveryEvent()
+    public async Task CancelAndBackKey_AskThenKeepADraft_Validate_AsksForTheMissing_SendsTheDeliveryEvent()
     {
         await using var run = await StartOnScanPage();
-        run.Do("scan AZUSR0100100300", "tap {Button: Annuler}", "tap {Oui}");
+        // The cancel button and the back key ask the same question: no stays on the page, yes keeps the draft.
+        run.Do("scan AZUSR0100100300", "tap {Button: Annuler}");
+        Assert.Contains("annuler le scan de l'événement", run.Screen);
+        Assert.Contains("1 / 9", run.Do("tap {Non}"));
+        Assert.Contains("annuler le scan de l'événement", run.Do("back"));
+        Assert.Contains("1 / 9", run.Do("tap {Non}"));
+        run.Do("back", "tap {Oui}");
         Assert.Contains("(MissionsPage)", run.Screen);
         Assert.DoesNotContain(run.State.Received, r => r.Route.StartsWith("data/scanevent"));
 

@@ -6,8 +6,8 @@ namespace DorvaLin.App.Pages.Base;
 public class PageBase : ContentPage
 {
     /// <summary>
-    /// An action and a bindable flag for overriding the back button. Nothing in this class reads
-    /// either.
+    /// An action and a bindable flag for overriding the back button. When the action is set, the back
+    /// key runs it instead of leaving the page; nothing in this class reads the flag.
     /// </summary>
     public Action CustomBackButtonAction { get; set; }
 
@@ -19,6 +19,14 @@ public class PageBase : ContentPage
 
     public static readonly BindableProperty EnableBackButtonOverrideProperty =
         BindableProperty.Create(nameof(EnableBackButtonOverride), typeof(bool), typeof(PageBase), default(bool));
+
+    protected override bool OnBackButtonPressed()
+    {
+        if (CustomBackButtonAction == null)
+            return base.OnBackButtonPressed();
+        CustomBackButtonAction();
+        return true;
+    }
 
     protected override void OnAppearing()
     {
