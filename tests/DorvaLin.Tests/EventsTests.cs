@@ -75,6 +75,14 @@ public class EventsTests
         Assert.Equal(7, (int)evt["Order"]["Articles"][0]["Pallets"]);
         Assert.Equal(1.5, (double)evt["Order"]["Articles"][0]["WeightTon"]);
         Assert.True((bool)evt["Order"]["HasRegulatedTemperature"]);
+        // The untouched date field is not sent as today.
+        Assert.NotEqual(DateTime.Today, (DateTime)evt["Order"]["Deliveries"][0]["DateEnd"]);
+
+        // The same event on the other mission, with a date picked: it is sent with that date.
+        run.Do($"tap {run.Line("eventend.png", "Dest : AZ GEMO BLAGNAC")}", "tap {FIN DE MISSION}");
+        run.Do($"type {run.Line("Entry", "Lettre de voiture")} LV-456", $"type {run.Line("Date", "Livré le")} 2026-12-24", "tap {Valider}");
+        evt = WaitReceived(run, "data/missionevents", "FINMIS", e => (int)e["MissionId"] == 999123).Body.Single(e => (int)e["MissionId"] == 999123);
+        Assert.Equal(new DateTime(2026, 12, 24), (DateTime)evt["Order"]["Deliveries"][0]["DateEnd"]);
     }
 
     [Fact]

@@ -337,9 +337,9 @@ public class EventCardControl : ContentView
             MinimumDate = DateTime.Now.AddYears(-1),
             MaximumDate = DateTime.Now.AddYears(1)
         };
-        // MAUI 10 throws when the field's empty Value is converted to a date, so the binding only
-        // writes the picker's date to the field.
-        datePicker.SetBinding(DatePicker.DateProperty, new Binding("Value", BindingMode.OneWayToSource));
+        // MAUI 10 throws when a two-way binding converts the field's empty Value to a date: only a date
+        // picked by the driver is written to the field, and an untouched picker leaves Value as it was.
+        datePicker.DateSelected += (s, e) => curField.Value = e.NewDate?.ToString();
         EventGrid.FillRight(datePicker);
     }
 
