@@ -97,7 +97,9 @@ namespace DorvaLin.XCServer
 
             state.Data(app, "GET", "data/missions", async (ctx, s) =>
             {
-                var wrap = await new XCServiceMock(s.Company, s.User).DataMissionsAsync(null);
+                // The user's set is made once, so its missions keep their sync date from one download to the next.
+                var held = state.MissionSets.GetOrAdd(s.Name, _ => new XCServiceMock(s.Company, s.User).DataMissionsAsync(null).GetAwaiter().GetResult());
+                var wrap = new MissionWrap { Missions = held.Missions.ToList(), Orders = held.Orders.ToList(), Trips = held.Trips.ToList() };
                 foreach (var added in state.AddedMissions.Where(a => (a.Company == null || a.Company == s.Company) && (a.User == null || a.User == s.User)))
                 {
                     wrap.Missions.AddRange(added.Wrap.Missions ?? new List<DorvaLin.Models.Metiers.Missions.Mission>());
@@ -256,8 +258,8 @@ namespace DorvaLin.XCServer
     public record Received(string Route, string User, JToken Body, List<string> Files);
 
     /// <summary>
-    /// What the server holds in memory: tokens, what it received, GCU answers, installations and
-    /// the missions added at run time.
+    /// What the server holds in memory: tokens, what it received, GCU answers, installations, each
+    /// user's missions and the missions added at run time.
     /// </summary>
     public class ServerState
     {
@@ -268,6 +270,10 @@ namespace DorvaLin.XCServer
         public ConcurrentDictionary<string, string> GcuAccepted { get; } = new ConcurrentDictionary<string, string>();
         public ConcurrentDictionary<string, JObject> Installations { get; } = new ConcurrentDictionary<string, JObject>();
         public ConcurrentBag<AddedMissions> AddedMissions { get; } = new ConcurrentBag<AddedMissions>();
+        /// <summary>
+        /// Each user's missions ("user@company"), made from the mock at the first download.
+        /// </summary>
+        public ConcurrentDictionary<string, MissionWrap> MissionSets { get; } = new ConcurrentDictionary<string, MissionWrap>();
         /// <summary>
         /// The files received with events (pictures, signatures), by file name.
         /// </summary>

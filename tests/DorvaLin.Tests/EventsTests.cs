@@ -83,6 +83,11 @@ public class EventsTests
         run.Do($"type {run.Line("Entry", "Lettre de voiture")} LV-456", $"type {run.Line("Date", "Livré le")} 2026-12-24", "tap {Valider}");
         evt = WaitReceived(run, "data/missionevents", "FINMIS", e => (int)e["MissionId"] == 999123).Body.Single(e => (int)e["MissionId"] == 999123);
         Assert.Equal(new DateTime(2026, 12, 24), (DateTime)evt["Order"]["Deliveries"][0]["DateEnd"]);
+
+        // The mission alarm downloads the missions again: the finished ones stay out of the list.
+        var screen = run.Do("wait 25");
+        Assert.Contains("AZUSR01002", screen);
+        Assert.DoesNotContain(livRow, screen);
     }
 
     [Fact]
