@@ -55,7 +55,12 @@ sealed class Screen
         bool walkChildren = true;
         switch (e)
         {
-            case Label l: Add("Label", l, LabelText(l), depth); break;
+            case Label l:
+                Add("Label", l, LabelText(l), depth);
+                // A span with a tap recognizer (a link in the text) is a tap target of its own.
+                foreach (var span in l.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()) ?? [])
+                    Add("Tap", span, span.Text, depth + 1, l);
+                break;
             case SearchBar s: Add("Search", s, $"[{s.Text}] ({s.Placeholder})", depth); break;
             case Entry en: Add("Entry", en, $"[{(en.IsPassword && !string.IsNullOrEmpty(en.Text) ? "***" : en.Text)}] ({en.Placeholder})", depth); break;
             case Editor ed: Add("Entry", ed, $"[{ed.Text}] ({ed.Placeholder})", depth); break;
@@ -200,6 +205,7 @@ sealed class Screen
             case ("tap", MenuItem m): if (shell != null) shell.FlyoutIsPresented = false; ((IMenuItemController)m).Activate(); break;
             case ("tap", ShellItem si): shell.CurrentItem = si; break;
             case ("tap", Cell c): Invoke(c, "OnTapped"); break;
+            case ("tap", Span span): SendTapped(span.GestureRecognizers, (View)item.Data); break;
             case ("tap", RefreshView rv): rv.IsRefreshing = true; break;
             case ("tap", ListView lv):
                 // As Android's list does, the tap selects the row itself (unless selection is off).
@@ -266,10 +272,15 @@ sealed class Screen
         }
         var tapped = Find(v, Tappable);
         if (tapped == null) return false;
-        foreach (var tap in tapped.GestureRecognizers.OfType<TapGestureRecognizer>())
-            typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(tap, [tapped, null]);
+        SendTapped(tapped.GestureRecognizers, tapped);
         if (tapped is MR.Gestures.Grid g2) g2.RaiseTapped(); else if (tapped is MR.Gestures.BoxView bv) bv.RaiseTapped();
         return true;
+    }
+
+    static void SendTapped(IEnumerable<IGestureRecognizer> recognizers, View sender)
+    {
+        foreach (var tap in recognizers.OfType<TapGestureRecognizer>())
+            typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(tap, [sender, null]);
     }
 
     static View Find(View v, Func<View, bool> test)

@@ -48,6 +48,8 @@ public class SignInTests
     {
         await using var run = await AppRun.StartAsync();
         run.Do("type {Identifiant utilisateur} AZ1", "type {Mot de passe} pwd", "type {Identifiant Société} AZMOCK", "tap {Connexion}");
+        run.Do("tap {Tap: I. Politique de confidentialité}");
+        Assert.Contains("[open] https://gateway.example/privacy-policy", run.Opened.ToString());
         Assert.Contains("(LoginPage)", run.Do("tap {Je refuse}"));
         Assert.Contains(run.State.Received, r => r.Route == "gcu/reject");
 
