@@ -163,10 +163,10 @@ public class CapturedResult
         // entries.
         info?.GetValues(matrix);
         // The native 3x3 matrix is read row-major into nine floats; only the affine part is kept:
-        // M11=[0], M12=[1], M21=[3], M22=[4], OffsetX=[6], OffsetY=[7]. Indices 2, 5 and 8 are
+        // M11=[0], M12=[3], M21=[1], M22=[4], OffsetX=[2], OffsetY=[5]. Indices 6, 7 and 8 are
         // dropped. When there is no native matrix every entry stays 0, so the result is an
         // all-zero matrix, not the identity.
-        return new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+        return new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
     }
 
 
@@ -229,7 +229,7 @@ public class CapturedResult
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var decodedBarcodesresult = new DecodedBarcodesResult(
                               ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.OriginalImageHashId,
                               barcodeItemsList,
@@ -309,7 +309,7 @@ public class CapturedResult
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var recognizedTextLinesresult = new RecognizedTextLinesResult(
                               ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.OriginalImageHashId,
                               recognizedTextLinesList,
@@ -350,7 +350,7 @@ public class CapturedResult
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var normalizedImagesresult = new NormalizedImagesResult(
                               ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.OriginalImageHashId,
                               normalizedImageList,
@@ -392,7 +392,7 @@ public class CapturedResult
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var detectedQuadsResult = new DetectedQuadsResult(
                               ((Com.Dynamsoft.Cvr.CapturedResult?)_nativeCapturedResult)?.OriginalImageHashId,
                               detectedQuadList,
@@ -534,7 +534,7 @@ public class CaptureVisionRouter
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)result)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var res = new RecognizedTextLinesResult(result?.OriginalImageHashId, textLineResultItemsList, rotationTransformMatrix, result.ErrorCode, result.ErrorMessage);
             _receiver.OnRecognizedTextLinesReceived(res);
         }
@@ -563,7 +563,7 @@ public class CaptureVisionRouter
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)result)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var dQResult = new DetectedQuadsResult(result?.OriginalImageHashId, detectedQuadResultItemList, rotationTransformMatrix, result.ErrorCode, result.ErrorMessage);
             _receiver.OnDetectedQuadsReceived(dQResult);
             var nIResult = new NormalizedImagesResult(result?.OriginalImageHashId, normalizedImageList, rotationTransformMatrix,result.ErrorCode, result.ErrorMessage);
@@ -585,7 +585,7 @@ public class CaptureVisionRouter
             var cM = ((Com.Dynamsoft.Cvr.CapturedResult?)result)?.RotationTransformMatrix;
             float[] matrix = new float[9];
             cM?.GetValues(matrix);
-            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[1], matrix[3], matrix[4], matrix[6], matrix[7]);
+            var rotationTransformMatrix = new Microsoft.Maui.Controls.Shapes.Matrix(matrix[0], matrix[3], matrix[1], matrix[4], matrix[2], matrix[5]);
             var decodedBarcodesResult = new DecodedBarcodesResult(result?.OriginalImageHashId, 
                 barcodeItemsList,
                 rotationTransformMatrix, 
@@ -596,10 +596,12 @@ public class CaptureVisionRouter
     }
 
     /// <summary>
-    /// Only one native wrapper is kept. Adding a second receiver replaces this reference, so the
-    /// earlier wrapper can no longer be removed through this class.
+    /// The most recently created native wrapper. Each receiver's own wrapper is also kept in
+    /// _nativeReceivers so that it can be removed later.
     /// </summary>
     private NativeCapturedResultReceiver? _nativeReceiver;
+
+    private readonly Dictionary<ICapturedResultReceiver, NativeCapturedResultReceiver> _nativeReceivers = new Dictionary<ICapturedResultReceiver, NativeCapturedResultReceiver>();
 
     private IntermediateResultManager? _intermediateManager;
 
@@ -854,6 +856,7 @@ public class CaptureVisionRouter
         if (receiver != null)
         {
             _nativeReceiver = new NativeCapturedResultReceiver(receiver);
+            _nativeReceivers[receiver] = _nativeReceiver;
             _router!.AddResultReceiver(_nativeReceiver);
          }
     }
@@ -864,12 +867,12 @@ public class CaptureVisionRouter
     /// <param name="receiver">An instance of ICapturedResultReceiver.</param>
     public void RemoveResultReceiver(ICapturedResultReceiver? receiver)
     {
-        if (receiver != null)
+        if (receiver != null && _nativeReceivers.TryGetValue(receiver, out var nativeReceiver))
         {
-            // The receiver argument is only checked for null. The most recently added wrapper is
-            // the one removed, whichever receiver is passed in.
-            _router!.RemoveResultReceiver(_nativeReceiver);
-            _nativeReceiver = null;
+            // The wrapper that was created for this receiver is the one removed.
+            _router!.RemoveResultReceiver(nativeReceiver);
+            _nativeReceivers.Remove(receiver);
+            if (_nativeReceiver == nativeReceiver) _nativeReceiver = null;
         }
     }
 
