@@ -41,6 +41,11 @@ public class EventCardControl : ContentView
         base.OnBindingContextChanged();
 
         Content = null;
+        if (_eventWrapperViewModel != null)
+        {
+            _eventWrapperViewModel.OnAddRenderedField -= Arg_OnAddUi;
+            _eventWrapperViewModel.OnRemoveRenderedField -= Arg_OnDeleteUi;
+        }
         _eventWrapperViewModel = BindingContext as EventCardWrapperViewModel;
         if (_eventWrapperViewModel is null)
             return;
@@ -48,7 +53,8 @@ public class EventCardControl : ContentView
         // On enleve unabonnement à l'event pour le remettre plus tard, ca évite de l'enregistrer plusieurs fois
         _eventWrapperViewModel.OnAddRenderedField -= Arg_OnAddUi;
         // Removing before adding keeps exactly one subscription per handler when the same wrapper
-        // is bound again, so a single add or remove event does not insert or delete twice.
+        // is bound again, and the previous wrapper's are removed above, so a single add or remove
+        // event does not insert or delete twice.
         _eventWrapperViewModel.OnAddRenderedField += Arg_OnAddUi;
         _eventWrapperViewModel.OnRemoveRenderedField -= Arg_OnDeleteUi;
         _eventWrapperViewModel.OnRemoveRenderedField += Arg_OnDeleteUi;
@@ -60,6 +66,9 @@ public class EventCardControl : ContentView
     {
         // contentview -> stacklayout -> [xlabel, eventgrid, bouttons add & cancel]
         var stkLayoutVertical = new StackLayout();
+        CardLabel = null!;
+        AddButton = null!;
+        DeleteButton = null!;
         // The grid must exist before the field loop, because every insert helper writes into
         // EventGrid.
         EventGrid = new EventGridControl
@@ -236,9 +245,9 @@ public class EventCardControl : ContentView
         var canInsert = eventViewModel.EventFieldRenderer
             .FirstOrDefault(efr => efr.Name == curMobEventField.Template)
             ?.CanInsert;
-        // Reads RenderedFields.Count without a null check, so a template-only field with null
-        // RenderedFields would throw when canInsert is false.
-        if (canInsert == false && curMobEventField.RenderedFields.Count == 0)
+        // A null RenderedFields counts as no sub-fields, so a template-only field is skipped
+        // when canInsert is false.
+        if (canInsert == false && (curMobEventField.RenderedFields?.Count ?? 0) == 0)
             return;
 
         insertEventCard(curMobEventField);
