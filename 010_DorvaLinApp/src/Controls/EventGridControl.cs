@@ -30,9 +30,10 @@ public class EventGridControl : Grid
     public void Insert(int index, View view)
     {
         RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) });
-        // Adds a row definition, but the view keeps its default row and column; only the position
+        // Adds a row definition and places the view in it, column 0; only the position
         // in Children depends on index.
         base.Insert(index, view);
+        Grid.SetRow(view, RowDefinitions.Count - 1);
         Grid.SetColumnSpan(view,_nbColumn);
     }
 
