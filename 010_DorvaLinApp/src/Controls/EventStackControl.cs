@@ -12,6 +12,8 @@ public class EventStackControl : ContentView
 {
     protected EventGridControl EventGrid { get; set; }
 
+    private EventViewModel? _subscribedViewModel;
+
     public EventStackControl()
     {
 
@@ -23,13 +25,16 @@ public class EventStackControl : ContentView
         // Clear the old form first so a binding context that is not an EventViewModel leaves the
         // control empty.
         Content = null;
+        if (_subscribedViewModel != null) _subscribedViewModel.NewSelectedEvent -= OnNewSelectedEvent;
+        _subscribedViewModel = null;
         if (BindingContext is not EventViewModel eventViewModel) return;
         // Reset the selection before subscribing, so the layout is rebuilt only for events chosen
         // under this binding context.
         eventViewModel.ResetNewSelectedEvent();
-        // The handler is added on every binding context change and nothing here removes it, so a
-        // view model that is bound again receives one more subscription.
+        // The handler is removed from the previously bound view model before it is added here, so
+        // each view model holds at most one subscription from this control.
         eventViewModel.NewSelectedEvent += OnNewSelectedEvent; //Give the current Event in the viewModel consultation mode, to follow the 
+        _subscribedViewModel = eventViewModel;
     }
     private void OnNewSelectedEvent(object sender, EventArgs e)
     {
