@@ -59,7 +59,7 @@ public class FormattedLabel : Label
                 default:
                     return;
                 case ETemplateItemAlignmentOptions.Left:
-                    HorizontalTextAlignment = Microsoft.Maui.TextAlignment.Center;
+                    HorizontalTextAlignment = Microsoft.Maui.TextAlignment.Start;
                     break;
                 case ETemplateItemAlignmentOptions.Center:
                     HorizontalTextAlignment = Microsoft.Maui.TextAlignment.Center;
