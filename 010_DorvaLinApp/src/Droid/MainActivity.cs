@@ -178,16 +178,15 @@ namespace DorvaLin.App.Droid
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults)
         {
             LoggerService.Instance.Log("MainActivity-OnRequestPermissionsResult", false);
-            // grantResults[0] assumes at least one result; an empty array, as when a request is
-            // interrupted, throws here.
-            XDebug.WriteLine((string)$"MainActivity-OnRequestPermissionsResult - {grantResults[0]}");
+            // Logs every result; the array can be empty, as when a request is interrupted.
+            XDebug.WriteLine((string)$"MainActivity-OnRequestPermissionsResult - {string.Join(",", grantResults)}");
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
             // 850 is the code used for the background-location request below, so only that grant
             // starts location tracking.
             if (requestCode == 850)
             {
-                if (grantResults[0] == Android.Content.PM.Permission.Granted)
+                if (grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
                 {
                     LaunchLocationService();
                 }
