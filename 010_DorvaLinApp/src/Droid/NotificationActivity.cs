@@ -71,6 +71,7 @@ namespace DorvaLin.App.Droid
 
                 .SetContentTitle(title)
                 .SetContentText(messageBody)
+                .SetSmallIcon(Resource.Drawable.ic_beenhere_black_48dp)
                 .SetAutoCancel(true)
                 .SetShowWhen(false)
                 .SetContentIntent(pendingIntent);
