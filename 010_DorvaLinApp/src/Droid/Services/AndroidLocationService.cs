@@ -39,9 +39,9 @@ namespace DorvaLin.App.Droid.Services
 
             _cts = new CancellationTokenSource();
 
-            // Requires MainActivity.Instance to be set, since the foreground notification is taken
-            // from it.
-            Notification notification = ((MainActivity)MainActivity.Instance).NotifActivity.ReturnNotif();
+            // A sticky restart runs without MainActivity; ReturnNotif needs only the application
+            // context, so the notification is then built without it.
+            Notification notification = (MainActivity.Instance?.NotifActivity ?? new NotificationActivity()).ReturnNotif();
 
             try
             {
