@@ -137,7 +137,10 @@ namespace DorvaLin.App.Droid.Services
         public void StopEventAuto()
         {
             if (pendingEventAutoIntent != null)
-                MainActivity.Instance.MyAlarmManager.Cancel(pendingEventAutoIntent);
+            {
+                var alarmManager = (AlarmManager)global::Android.App.Application.Context.GetSystemService(Context.AlarmService);
+                alarmManager.Cancel(pendingEventAutoIntent);
+            }
         }
 
         /// <summary>
