@@ -37,7 +37,10 @@ namespace DorvaLin.App.Droid.Services
         public void CloseConnection()
         {
             if (_sqlConnection != null)
+            {
                 _sqlConnection.Close();
+                _sqlConnection = null;
+            }
         }
     }
 }
