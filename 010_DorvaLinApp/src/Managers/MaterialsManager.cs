@@ -59,7 +59,12 @@ public class MaterialsManager : SQLiteStorageManagerBase
 
     public void Update(Materials mat)
     {
-        _storageMaterials.UpdateItem(mat.ToEntity(DefaultCompanyId));
+        MaterialsEntity newMat = mat.ToEntity(DefaultCompanyId);
+        MaterialsEntity matEnt = _storageMaterials.GetItem(ta =>
+            ta.CompanyId == DefaultCompanyId && ta.Code == mat.Code);
+        if (matEnt != null)
+            newMat.Uid = matEnt.Uid;
+        _storageMaterials.UpdateItem(newMat);
     }
 
     public List<MaterialsApp> GetAll()
