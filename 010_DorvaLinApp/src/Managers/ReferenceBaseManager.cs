@@ -54,11 +54,18 @@ public class ReferenceBaseManager : SQLiteStorageManagerBase
     }
 
     /// <summary>
-    /// Sends the entity without looking up the stored Uid, unlike AddIfNotExists.
+    /// Sends the entity with the stored Uid looked up by Code, like AddIfNotExists.
     /// </summary>
     public void Update(ReferenceBase mat)
     {
-        _storageReferenceBase.UpdateItem(mat.ToEntity(DefaultCompanyId, _dataSourceName));
+        ReferenceBaseEntity newMat = mat.ToEntity(DefaultCompanyId, _dataSourceName);
+        ReferenceBaseEntity matEnt = _storageReferenceBase.GetItem(ta =>
+            ta.CompanyId == DefaultCompanyId && ta.ReferenceName == _dataSourceName && ta.Code == mat.Code);
+        if (matEnt != null)
+        {
+            newMat.Uid = matEnt.Uid;
+        }
+        _storageReferenceBase.UpdateItem(newMat);
     }
 
     public List<ReferenceBase> GetAll()
