@@ -70,12 +70,12 @@ namespace DorvaLin.App.Managers
             return lstTp;
         }
         /// <summary>
-        /// Both Get overloads match on Code or Uid alone, without the company filter used by
-        /// GetAll.
+        /// The Code overload uses the company filter of GetAll; the Uid overload matches on Uid
+        /// alone.
         /// </summary>
         public ThirdPartyApp Get(string thirdPartyCode)
         {
-            var tpe = _storageThirdParty.GetItem(tp => tp.Code == thirdPartyCode);
+            var tpe = _storageThirdParty.GetItem(tp => tp.CompanyId == DefaultCompanyId && tp.Code == thirdPartyCode);
             return tpe == null ? null : tpe.ToThirdPartyApp();
         }
 
