@@ -75,12 +75,11 @@ namespace DorvaLin.App
             builder.Services.AddSingleton<IZaldaZaDriveService, DorvaLin.App.Droid.Services.ZaldaZaDriveServiceAndroid>();
             builder.Services.AddSingleton<IScannerService, DorvaLin.App.Droid.Services.ScannerServiceAndroid>();
             builder.Services.AddSingleton<IImageProcessorService, DorvaLin.App.Droid.Services.ImageProcessorServiceAndroid>();
-            // Registered twice, concretely and through IMobileConsumerService, which gives two
-            // separate singleton instances; state held in one is not seen by code that resolves
-            // the other.
+            // Registered twice, concretely and through IMobileConsumerService; the interface
+            // resolves to the concrete singleton, so both share one instance and its state.
             builder.Services.AddSingleton<MobileConsumerService>();
             builder.Services.AddSingleton<IDorvaLinNotificationActionService, DorvaLinNotificationActionService>();
-            builder.Services.AddSingleton<IMobileConsumerService, MobileConsumerService>();
+            builder.Services.AddSingleton<IMobileConsumerService>(sp => sp.GetRequiredService<MobileConsumerService>());
             builder.Services.AddSingleton<IUserConfigurationService, UserConfigurationService>();
             builder.Services.AddSingleton<INotificationRegistrationService, NotificationRegistrationService>();
             builder.Services.AddSingleton<IMissionDataTemplateService, MissionDataTemplateService>();
