@@ -1,5 +1,8 @@
 using System.Reflection;
+using DorvaLin.App.Models.App;
 using DorvaLin.App.Services;
+using DorvaLin.Models.Metiers.Enums;
+using DorvaLin.Models.Metiers.Referentiels;
 using DorvaLin.Models.Metiers.Missions;
 using DorvaLin.Models.Settings.Templates;
 using DorvaLin.Models.Settings.Templates.Validators;
@@ -71,5 +74,13 @@ public class AppServicesTests
         var (name, label) = service.GetAppliedKeywordPropertyNameLabel(service.KeywordTag + ".Address.Town", "Ville", mission, null, order);
         Assert.Equal("LYON", TemplateItemValidator.Instance.GetObjectPropertyValue(name, mission, null, order));
         Assert.Equal("Ville", label);
+    }
+
+    [Fact]
+    public void MobileEventApp_AnEventWithNoFieldsGetsThePhotosAndSignatureItsRequirementsAsk()
+    {
+        var app = new MobileEventApp(new MobileEvent { Code = "LIVPH", Label = "Livré", Type = "L", PictureRequirement = EMobileEventRequirement.Mandatory, SignatureRequirement = EMobileEventRequirement.Ignored });
+        var photos = Assert.Single(app.AvailableFields);
+        Assert.Equal((ETypeField.IMG, EMobileEventRequirement.Mandatory), (photos.Type, photos.Requirement));
     }
 }

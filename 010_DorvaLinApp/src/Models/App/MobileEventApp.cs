@@ -175,46 +175,40 @@ namespace DorvaLin.App.Models.App
         /// <summary>
         /// Adds a default Photos or Signature field when the matching requirement is not Ignored
         /// and the source lists no field of that type. When the source AvailableFields is null,
-        /// nothing is added even if a requirement is set.
+        /// the default field is added for each requirement that is set.
         /// </summary>
         private void convertSpecificRequirements(MobileEvent me)
         {
             if(PictureRequirement != EMobileEventRequirement.Ignored)
             {
-                if (me.AvailableFields != null)
+                if (me.AvailableFields == null || !me.AvailableFields.Exists(field => field.Type == ETypeField.IMG))
                 {
-                    if (!me.AvailableFields.Exists(field => field.Type == ETypeField.IMG))
+                    // MaxNumber comes from the event's PictureNumber, the limit on pictures
+                    // for this field.
+                    AvailableFields.Add(new MobileEventFieldDocumentApp
                     {
-                        // MaxNumber comes from the event's PictureNumber, the limit on pictures
-                        // for this field.
-                        AvailableFields.Add(new MobileEventFieldDocumentApp
-                        {
-                            FieldLabel = "Emargé",
-                            FieldName = "Photos",
-                            Requirement = PictureRequirement,
-                            Type = ETypeField.IMG,
-                            MaxNumber = me.PictureNumber,
-                            DocumentExtension = "png",
-                        });
-                    }
+                        FieldLabel = "Emargé",
+                        FieldName = "Photos",
+                        Requirement = PictureRequirement,
+                        Type = ETypeField.IMG,
+                        MaxNumber = me.PictureNumber,
+                        DocumentExtension = "png",
+                    });
                 }
             }
             if (SignatureRequirement != EMobileEventRequirement.Ignored)
             {
-                if (me.AvailableFields != null)
+                if (me.AvailableFields == null || !me.AvailableFields.Exists(field => field.Type == ETypeField.SIGN))
                 {
-                    if (!me.AvailableFields.Exists(field => field.Type == ETypeField.SIGN))
+                    // No MaxNumber is set here, unlike the Photos field.
+                    AvailableFields.Add(new MobileEventFieldDocumentApp
                     {
-                        // No MaxNumber is set here, unlike the Photos field.
-                        AvailableFields.Add(new MobileEventFieldDocumentApp
-                        {
-                            FieldLabel = "Signature",
-                            FieldName = "Signature",
-                            Requirement = SignatureRequirement,
-                            DocumentExtension = "png",
-                            Type = ETypeField.SIGN
-                        });
-                    }
+                        FieldLabel = "Signature",
+                        FieldName = "Signature",
+                        Requirement = SignatureRequirement,
+                        DocumentExtension = "png",
+                        Type = ETypeField.SIGN
+                    });
                 }
             }
         }
