@@ -8,7 +8,17 @@ namespace DorvaLin.App.Pages;
 [QueryProperty(nameof(EventScenario), "parameter")]
 public partial class HandlingUnitsScanPage : Base.PageBase
 {
-    public EEventScenario? EventScenario { get; set; }
+    private EEventScenario? eventScenario;
+    public EEventScenario? EventScenario
+    {
+        get => eventScenario;
+        set
+        {
+            eventScenario = value;
+            if (value != null && BindingContext is HandlingUnitsScanViewModel viewModel)
+                viewModel.Scenario = value.Value;
+        }
+    }
 
     public HandlingUnitsScanPage()
     {
@@ -16,7 +26,7 @@ public partial class HandlingUnitsScanPage : Base.PageBase
         buildToolItems();
         (BindingContext as HandlingUnitsScanViewModel).Scenario = EEventScenario.List;
         // A query property is applied after construction, so here it is normally still null and
-        // List stays in effect.
+        // List stays in effect until its setter applies the scenario.
         if (EventScenario != null)
             (BindingContext as HandlingUnitsScanViewModel).Scenario = EventScenario.Value;
     }
