@@ -18,6 +18,8 @@ public class CameraEnhancer : ImageSourceAdapter
 
     public void Open() => nativeEnhancer.Open();
 
+    public void Close() => nativeEnhancer.Close();
+
     /// <summary>The preview would be drawn in the view's platform view, the device's camera view, which is not here.</summary>
     public void SetCameraView(CameraView cameraView)
     {

@@ -119,6 +119,15 @@ public class CameraOverlayCapturePopup : PopupPageBase, ILicenseVerificationList
         }
     }
 
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+        // Capturing stops and the camera is released whenever the popup leaves the screen;
+        // OnAppearing opens them again if it returns.
+        router?.StopCapturing();
+        enhancer?.Close();
+    }
+
     protected override void OnHandlerChanged()
     {
         base.OnHandlerChanged();
