@@ -78,7 +78,7 @@ namespace DorvaLin.App.Pages.Popups
 			var layer = editorView.GetDrawingLayer(EnumDrawingLayerId.DDNQuad);
 			IList<DrawingItem> quadDrawingItems = new List<DrawingItem>();
 			// Each detected quad becomes one editable drawing item. An empty list leaves the layer
-			// empty, and confirming then fails at the index lookup.
+			// empty, and confirming then does nothing.
 			foreach (DetectedQuadResultItem item in items)
 			{
 				quadDrawingItems.Add(new QuadDrawingItem(item.Location));
@@ -95,13 +95,14 @@ namespace DorvaLin.App.Pages.Popups
 
 		private void Button_Clicked(object sender, EventArgs e)
         {
-			// If no quad is selected, the first quad on the layer is used. This throws when the
+			// If no quad is selected, the first quad on the layer is used. Nothing happens when the
 			// layer has no items.
 			DrawingItem item = editorView.GetSelectedDrawingItem();
 			LoadingPopup loadingPopup = new LoadingPopup(App.GetStringResource("LOAD"));
 			if (item == null)
 			{
-				item = editorView.GetDrawingLayer(EnumDrawingLayerId.DDNQuad).DrawingItems[0];
+				var drawingItems = editorView.GetDrawingLayer(EnumDrawingLayerId.DDNQuad).DrawingItems;
+				item = drawingItems != null && drawingItems.Count > 0 ? drawingItems[0] : null;
 			}
 			// Only quad items can be cast to QuadDrawingItem. If the item is of another type, the
 			// click does nothing.
