@@ -165,6 +165,10 @@ namespace DorvaLin.App.Pages.Popups
 
 		private async void Button_Clicked(object sender, EventArgs e)
 		{
+			if (_imageSource == null)
+			{
+				return;
+			}
 			//sending the ImageSource to the wrapper, and closing the popup.
 			await ProcessImageSource(_imageSource);
 			// All popups are closed, including any below this one, and then the wrapper is told
