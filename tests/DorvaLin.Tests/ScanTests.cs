@@ -88,6 +88,7 @@ public class ScanTests
 
         run.Do("tap {Toolbar: information.png}");
         Assert.Contains("(HandlingUnitInfosPopup)", run.Screen);
+        Assert.Contains("Destinataire", run.Screen);
         Assert.Contains("Row: AZUSR0100100300 | AZUSR01001", run.Screen);
     }
 

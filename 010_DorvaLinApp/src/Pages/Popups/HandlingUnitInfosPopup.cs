@@ -42,8 +42,8 @@ namespace DorvaLin.App.Pages.Popups
             };
 
             var addressText = new List<TemplatedText>();
-            // A delivery shows the consignor address, any other mission type shows the consignee.
-            var addressType = viewModel.SelectedMission.Type == DorvaLin.Models.Metiers.Enums.EMissionType.DELIVERY_MISSION ? App.GetStringResource("CONSIGNOR") : App.GetStringResource("CONSIGNEE");
+            // A delivery (unloading) shows the consignee address, any other mission type shows the consignor.
+            var addressType = viewModel.SelectedMission.Type is DorvaLin.Models.Metiers.Enums.EMissionType.DELIVERY_MISSION or DorvaLin.Models.Metiers.Enums.EMissionType.Unloading ? App.GetStringResource("CONSIGNEE") : App.GetStringResource("CONSIGNOR");
             addressText.Add(new TemplatedText {Value = addressType, FontBold = true});
             // Address lines are joined with CRLF under the address name, giving one line per
             // address entry.
