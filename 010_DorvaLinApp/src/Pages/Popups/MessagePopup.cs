@@ -26,12 +26,19 @@ public class MessagePopup : PopupPageBase
 	}
 
     /// <summary>
-    /// The closePopupCommand argument is not used; the button binds by the name "closePopupCommand"
-    /// on the view model instead.
+    /// The close button runs the given closePopupCommand.
     /// </summary>
     public MessagePopup(BaseViewModel viewModel, ICommand closePopupCommand, String title, String message, Int32 alpha = 255)
     {
         InitPopup(viewModel, "closePopupCommand", title, message, alpha);
+        foreach (var child in InnerGrid.Children)
+        {
+            if (child is Button button)
+            {
+                button.RemoveBinding(Button.CommandProperty);
+                button.Command = closePopupCommand;
+            }
+        }
 
     }
 
