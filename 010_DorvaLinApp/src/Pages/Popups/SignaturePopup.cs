@@ -125,7 +125,15 @@ public class SignaturePopup : PopupPageBase
         CancellationTokenSource cancellationTokenSource = new(TimeSpan.FromSeconds(5));
         // The image has the pad's on-screen size and a white background. This assumes the pad has
         // been laid out.
-        var stream = await DrawingView.GetImageStream(signaturePad.Lines, new Size(signaturePad.Width, signaturePad.Height), Colors.White.AsPaint(), cancellationTokenSource.Token);
+        Stream stream;
+        try
+        {
+            stream = await DrawingView.GetImageStream(signaturePad.Lines, new Size(signaturePad.Width, signaturePad.Height), Colors.White.AsPaint(), cancellationTokenSource.Token);
+        }
+        catch (Exception)
+        {
+            return;
+        }
         _signature = stream;
         (BindingContext as SignatureWrapperViewModel).OnSignatureValidateCommand.Execute(_signature);
     }
