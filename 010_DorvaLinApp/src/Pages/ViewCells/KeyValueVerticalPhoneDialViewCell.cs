@@ -20,6 +20,8 @@ public class KeyValueVerticalPhoneDialViewCell : ViewCell
     protected override void OnBindingContextChanged()
     {
         base.OnBindingContextChanged();
+        if (BindingContext == null)
+            return;
         // Each call replaces View with a new grid, so recycled cells do not keep buttons bound to
         // the previous item.
         buildComponent();
@@ -58,7 +60,7 @@ public class KeyValueVerticalPhoneDialViewCell : ViewCell
         mainGrid.SetRow(lbValue, 1);
 
         // Requires a KeyValueViewModelApp whose ViewModel is a MissionDetailRailViewModel; any
-        // other context, or a null one, throws a NullReferenceException here or at the next
+        // other context that is not null throws a NullReferenceException here or at the next
         // dereference.
         var model = this.BindingContext as KeyValueViewModelApp;
         var parentViewModel = model.ViewModel as MissionDetailRailViewModel;
