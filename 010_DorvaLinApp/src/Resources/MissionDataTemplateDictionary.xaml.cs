@@ -27,7 +27,7 @@ public partial class MissionDataTemplateDictionary: ResourceDictionary
 
         Add("Load", new Image
         {
-            Source = ImageSource.FromFile("DorvaLin.App.Resources.Images.icon_load.png")
+            Source = ImageSource.FromFile("icon_load.png")
         });
 
         Add("StandardTemplate", new DataTemplate(CreateStandardTemplate));
