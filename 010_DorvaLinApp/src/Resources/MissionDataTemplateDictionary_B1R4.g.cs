@@ -158,7 +158,7 @@ public partial class MissionDataTemplateDictionary : global::Microsoft.Maui.Cont
             Padding = new Thickness(10d)
         };
         startButton.SetValue(VisualElement.StyleProperty, FindResource("ImageButtonExpanderStyle"));
-        startButton.SetValue(ImageButton.SourceProperty, LoadImageResource("eventStop.png"));
+        startButton.SetValue(ImageButton.SourceProperty, LoadImageResource("eventStart.png"));
         startButton.SetBinding(VisualElement.IsEnabledProperty,
             new Binding("Status",
                 converter: (IValueConverter)FindResource("EMissionStatusStartConverter")));
@@ -175,7 +175,7 @@ public partial class MissionDataTemplateDictionary : global::Microsoft.Maui.Cont
             Padding = new Thickness(10d)
         };
         endButton.SetValue(VisualElement.StyleProperty, FindResource("ImageButtonExpanderStyle"));
-        endButton.SetValue(ImageButton.SourceProperty, LoadImageResource("eventStart.png"));
+        endButton.SetValue(ImageButton.SourceProperty, LoadImageResource("eventStop.png"));
         endButton.SetBinding(VisualElement.IsEnabledProperty,
             new Binding("Status",
                 converter: (IValueConverter)FindResource("EMissionStatusConverter"),
