@@ -167,9 +167,8 @@ namespace DorvaLin.App.Services
         public Task<List<DorvaLin.Models.Metiers.Missions.Location>> GetLocations(UserConfiguration userconfig, bool isArchived = false)
         {
             var manager = new LocationManager(userconfig.Company.Code, userconfig.User.Code);
-            // The isArchived argument is not passed on: this always asks for non-archived
-            // locations.
-            return Task.FromResult(manager.GetAll(false));
+            // The isArchived argument selects archived or non-archived locations.
+            return Task.FromResult(manager.GetAll(isArchived));
         }
 
         /// <summary>
