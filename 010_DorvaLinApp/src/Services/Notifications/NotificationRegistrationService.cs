@@ -111,9 +111,11 @@ public class NotificationRegistrationService : INotificationRegistrationService
     public void UpdateRegistration(string? user, string? company)
     {
      
-        // Called without tags and without awaiting, so any exception from the registration is not
-        // observed here.
-        registerDeviceAsync();
+        // Registers with the user and company tags without awaiting; a failure is logged by the
+        // continuation so the exception is observed.
+        _ = RegisterDevice(user, company).ContinueWith(
+            t => XDebug.WriteLine($"[NOTIFICATION] UpdateRegistration failed: {t.Exception?.GetBaseException().Message}"),
+            TaskContinuationOptions.OnlyOnFaulted);
         MainActivity.Instance.NotifActivity?.CheckPermissions();
     }
 
