@@ -10,7 +10,9 @@ public class ImageValueConverter : IValueConverter
     public object? Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
         var imagePath = value as string;
-        // A null or non-string value throws here.
+        // A null or non-string value yields no image.
+        if (imagePath is null)
+            return null;
         if (imagePath.EndsWith(".png"))
             return ImageSource.FromFile(imagePath);
         else
