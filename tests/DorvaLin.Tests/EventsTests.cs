@@ -236,6 +236,11 @@ public class EventsTests
         Assert.Equal(new[] { "ECMR-AZ-0001" }, run.State.Received.Where(r => r.Route == "ecmr/freightDocument/issue").Select(r => (string)r.Body));
         Assert.Contains(printed.Lines, l => l.Contains("TrackError") && l.Contains("ZaldaZa n'est pas installée"));
         Assert.Contains(printed.Lines, l => l.Contains("ZaldaZaDriveServiceAndroid.SignFreight"));
+        Assert.Contains("n'est pas installée", run.Screen);
+
+        // An unsigned document comes back to be issued again and signed.
+        run.Do("result 3002 unsignedFreightDocuments=ECMR-AZ-0001");
+        Assert.Equal(2, run.State.Received.Count(r => r.Route == "ecmr/freightDocument/issue"));
 
         // A failed signing comes back as the e-CMR app's result: retry closes the options...
         run.Do("result 3009");

@@ -246,7 +246,7 @@ namespace DorvaLin.App.ViewModels
 
                     //Change for mobileEventApp
                     Events.Add(mevapp);
-                    ListSize++;
+                    ListSize = Events.Count;
                 }
             });
 
@@ -461,7 +461,8 @@ namespace DorvaLin.App.ViewModels
             LoadingPopup loadingPopup = new LoadingPopup(App.GetStringResource("LoadingPage_Validate_Label"), 255);
             await _popupService.PushAsync(loadingPopup);
             // IsBusy tells the finally block that the loading popup is still open. The
-            // mandatory-field path clears it after closing the popup itself.
+            // mandatory-field, save and eCMR paths clear it: they, or the eCMR result handlers,
+            // close the popup themselves.
             IsBusy = true;
 
             try
@@ -482,6 +483,7 @@ namespace DorvaLin.App.ViewModels
                 else
                 {
                     this.NewSelectedEvent = null;
+                    IsBusy = false;
 
                     // Signing runs only when the selected event has an eCMR field, the settings
                     // allow it, and the order has step pairs.
@@ -498,7 +500,7 @@ namespace DorvaLin.App.ViewModels
                     }
                     else
                     {
-                        await this.onPostValidate(popAllAsync);
+                        await this.onPostValidate();
                     }
                 }
             }
@@ -510,10 +512,14 @@ namespace DorvaLin.App.ViewModels
 
                 AnalyticsService.Instance.TrackError(ex, reportDictionary);
 
-                await _popupService.PopAsync();
-                await _popupService.PushAsync(new MessagePopup(this, "Error", ex.Message));
+                IsBusy = false;
 
-                await _popupService.PopAllAsync();
+                if (popAllAsync)
+                    await _popupService.PopAllAsync();
+                else
+                    await _popupService.PopAsync();
+
+                await _popupService.PushAsync(new MessagePopup(this, "Error", ex.Message));
             }
             finally
             {
@@ -803,16 +809,18 @@ namespace DorvaLin.App.ViewModels
                 {
                     string signType = _consumerService.SelectedMission.Type == EMissionType.COLLECTING ? "C" : "L";
 
-                    args.FreightDocumentId.ForEach(async oneFreight =>
+                    isIssued = args.FreightDocumentId.Count > 0;
+                    foreach (string oneFreight in args.FreightDocumentId)
                     {
                         if (isIssued)
                         {
                             isIssued = await _consumerService.Service.EcmrFreightDocumentIssueAsync(oneFreight);
                         }
-                    });
+                    }
 
                     if (isIssued)
                     {
+                        _ecmrService.AddEventHandlers(OnEcmrSuccess, OnEcmrError);
                         this._ecmrService.SignFreight(args.FreightDocumentId, signType, _consumerService.UserConfiguration.User.Name, "SignOnGlass", this.MobEvent.Signatory);
                     }
                 }
