@@ -46,6 +46,7 @@ namespace DorvaLin.App.ViewModels
         private bool _doNotAskHUUnkownAnswerValue;
 
         private int _pendingScanMissionId;
+        private bool _scanQuestionSkipPop;
 
         private string _barcode;
         private HandlingUnitScanApp _selectedScan;
@@ -224,6 +225,7 @@ namespace DorvaLin.App.ViewModels
                         }
                         else
                         {//single
+                            await loadSavedScans(_consumerService.SelectedMission.Id);
                             addOrderHandlingUnits(_consumerService.SelectedTransportationOrder, _consumerService.SelectedMission);
                         }
                         break;
@@ -270,8 +272,10 @@ namespace DorvaLin.App.ViewModels
             if (!string.IsNullOrEmpty(_consumerService.SelectedMission.Address.Code))
             {
                 foundGroup = true;
+                var loadGate = new SemaphoreSlim(1, 1);
                 _consumerService.Missions.ForEach(async miss =>
                 {
+                    await loadGate.WaitAsync();
                     if (_consumerService.SelectedMission.Address.Code == miss.Address.Code
                     && _consumerService.SelectedMission.TripId == miss.TripId
                     && (_consumerService.SelectedMission.Type == miss.Type))
@@ -288,6 +292,7 @@ namespace DorvaLin.App.ViewModels
                         }
                         addOrderHandlingUnits(otherOrder, miss);
                     }
+                    loadGate.Release();
                 });
             }
             return foundGroup;
@@ -490,6 +495,7 @@ namespace DorvaLin.App.ViewModels
             TotalBarcode = 0;
             PreviousBarcode = string.Empty;
             SelectedScan = null;
+            _scanEventId = 0;
 
             OnPropertyChanged(nameof(ScanInfoLabel));
 
@@ -667,12 +673,15 @@ namespace DorvaLin.App.ViewModels
             var foundList = Barcodes?.Where(um => um.Barcode == barcode || um.GroupCode == barcode);
             if (foundList?.Count() > 0)
             {
+                var removeAsked = false;
                 foundList.ForEach(async bc =>
                 {
-                    SelectedScan = bc;
+                    if (!removeAsked) SelectedScan = bc;
 
                     if (bc.WhenScanned != null)
                     {
+                        if (removeAsked) return;
+                        removeAsked = true;
                         _questionPopupWrapper = new QuestionPopupWrapperViewModel(this)
                         {
                             QuestionLabel = string.Format(App.GetStringResource("HandlingUnitsScanPage_Popup_Cancel_Body"), barcode),
@@ -734,6 +743,7 @@ namespace DorvaLin.App.ViewModels
                             else
                             {
                                 PreviousBarcode = barcode;
+                                _scanQuestionSkipPop = true;
                                 UnkownHUPopupUserAnswerCommand.Execute(_doNotAskHUUnkownAnswerValue);
                             }
                         }
@@ -764,6 +774,7 @@ namespace DorvaLin.App.ViewModels
                             else
                             {
                                 PreviousBarcode = barcode;
+                                _scanQuestionSkipPop = true;
                                 OrderHUPopupUserAnswerCommand.Execute(_doNotAskHUOtherOrderAnswerValue);
                             }
                         }
@@ -850,7 +861,7 @@ namespace DorvaLin.App.ViewModels
                     SelectedScan.UpdateScanEventNames();
                 }
             }
-            else
+            else if (SelectedScan.WhenScanned != null)
             {
                 SelectedScan.WhenScanned = DateTimeOffset.Now;
             }
@@ -924,7 +935,10 @@ namespace DorvaLin.App.ViewModels
 
         private async Task onScanQuestionResult(bool pAnswerYesNo)
         {
-            await _popupService.PopAsync();
+            if (_scanQuestionSkipPop)
+                _scanQuestionSkipPop = false;
+            else
+                await _popupService.PopAsync();
             try
             {
                 if (pAnswerYesNo == true)
