@@ -473,9 +473,13 @@ namespace DorvaLin.App.ViewModels
                 return;
             }
 
-            // selectMission is not awaited, so navigation can start before the selection and read
-            // event are written.
-            selectMission(missionId);
+            // selectMission is awaited, so the selection and read event are written before
+            // navigation starts.
+            await selectMission(missionId);
+            if (_consumerService.SelectedMission == null)
+            {
+                return;
+            }
 
             LoadingPopup loadingPopup = new LoadingPopup(App.GetStringResource("LoadingPage_MissionOpen_Label"));
             await _popupService.PushAsync(loadingPopup);
