@@ -92,7 +92,7 @@ public class MultipleMissionsEventViewModel : EventViewModel
                 appEvt.Label = appEvt.Label.ToUpper();
                 applyTemplate(appEvt);
                 Events.Add(appEvt);
-                ListSize += 1;
+                ListSize = Events.Count;
             }
         }
         // With exactly one candidate it is selected straight away, so no choice is shown.
@@ -127,6 +127,7 @@ public class MultipleMissionsEventViewModel : EventViewModel
         await _popupService.PushAsync(lp);
 
         IsBusy = true;
+        bool messageShown = false;
         try
         {
             // Any name returned is a mandatory field still empty. The loading popup is swapped for
@@ -136,6 +137,7 @@ public class MultipleMissionsEventViewModel : EventViewModel
             if (mandatoryFieldsEmptyNameList.Count > 0)
             {
                 IsBusy = false;
+                messageShown = true;
                 await _popupService.PopAsync();
                 await _popupService.PushAsync(
                     new MessagePopup(
@@ -149,6 +151,8 @@ public class MultipleMissionsEventViewModel : EventViewModel
 
             // ResetNewSelectedEvent runs only after the requirements check has passed.
             ResetNewSelectedEvent();
+            // The save and eCMR paths close the loading popup themselves.
+            IsBusy = false;
 
             // Signing is started only when the order has step pairs. If ecmrInitiate returns
             // false, the events are recorded without signing.
@@ -159,8 +163,8 @@ public class MultipleMissionsEventViewModel : EventViewModel
                     bool shouldMakeEcmrProcess = await ecmrInitiate();
                     if (!shouldMakeEcmrProcess)
                         await onPostValidate();
-                    // This return still runs the finally block, which closes every popup and
-                    // clears the mission selection, including while signing is in progress.
+                    // This return still runs the finally block, which clears the mission selection,
+                    // including while signing is in progress.
                     return;
                 }
             }
@@ -176,17 +180,20 @@ public class MultipleMissionsEventViewModel : EventViewModel
             AnalyticsService.Instance.TrackError(e, dic);
             await _popupService.PopAsync();
             await _popupService.PushAsync(new MessagePopup(this, "Error", e.Message));
-            await _popupService.PopAllAsync();
+            messageShown = true;
             return;
         }
         finally
         {
-            // This runs on every path and clears the search selection on the missions screen,
-            // whether validation succeeded or not.
+            // This clears the search selection on the missions screen, whether validation
+            // succeeded or not, except when a message is shown: a mandatory field still empty or
+            // an error.
+            if (!messageShown)
+            {
+                ViewModelLocator.Instance.MissionsViewModel.SelectedSearchedMissions.Clear();
+                ViewModelLocator.Instance.MissionsViewModel.UpdateSelectedMissions();
+            }
             IsBusy = false;
-            await _popupService.PopAllAsync();
-            ViewModelLocator.Instance.MissionsViewModel.SelectedSearchedMissions.Clear();
-            ViewModelLocator.Instance.MissionsViewModel.UpdateSelectedMissions();
         }
     }
 
@@ -204,10 +211,9 @@ public class MultipleMissionsEventViewModel : EventViewModel
             step = "GetPosition";
             LastKnownLocation = await _gpsService.GetPosition();
             step = "InitMissionEventApp";
-            // The async lambda makes ForEach start each iteration without awaiting it. Code after
-            // the loop can run before the database writes finish, and an exception thrown after an
-            // iteration's first await is not caught by this try block.
-            _consumerService.SelectedMissions.ForEach(async mission =>
+            // Each iteration is awaited, so the database writes finish before the code after the
+            // loop runs, and exceptions are caught by this try block.
+            foreach (var mission in _consumerService.SelectedMissions)
             {
                 // SelectedMission is set per mission, presumably for the UpdateSelectedMission
                 // call below.
@@ -252,7 +258,7 @@ public class MultipleMissionsEventViewModel : EventViewModel
                 mission.UpdatedDate = DateTimeOffset.UtcNow;
                 step = "UpdateMission";
                 await _databaseService.UpdateMission(mission, _consumerService.UserConfiguration);
-            });
+            }
 
             // Selection and multi-select state are reset before navigation, so the missions screen
             // opens in normal mode.
@@ -290,7 +296,6 @@ public class MultipleMissionsEventViewModel : EventViewModel
             AnalyticsService.Instance.TrackError(e, dic);
             await _popupService.PopAsync();
             await _popupService.PushAsync(new MessagePopup(this, App.GetStringResource("Generic_Error_Label"), e.Message));
-            await _popupService.PopAllAsync();
             return;
         }
     }
