@@ -70,6 +70,8 @@ public class SignatureWrapperViewModel : BindableObject
                     _mobileEventFieldSignatureApp.ByteListValue = new List<byte[]>();
                     _mobileEventFieldSignatureApp.ByteListValue.Add(resizedImageByte);
                 }
+                else if (_mobileEventFieldSignatureApp.ByteListValue.Count == 0)
+                    _mobileEventFieldSignatureApp.ByteListValue.Add(resizedImageByte);
                 else
                     _mobileEventFieldSignatureApp.ByteListValue[0] = resizedImageByte;
 
