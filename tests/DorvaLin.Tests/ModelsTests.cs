@@ -1,3 +1,4 @@
+using DorvaLin.Models.Extensions;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Settings;
 using DorvaLin.Models.Settings.Connections;
@@ -6,6 +7,7 @@ using DorvaLin.Models.Settings.Templates.Validators;
 using DorvaLin.Service.Consumer;
 using DorvaLin.Service.Consumer.Mock;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace DorvaLin.Tests;
@@ -58,5 +60,14 @@ public class ModelsTests
         Assert.Equal("AZ DOCK MediClass\r\n31170 TOURNEFEUILLE", applied.Value);
         Assert.True(applied.LineFeed);
         Assert.Equal("{0}\r\n{1} {2}", item.Value);
+    }
+
+    [Fact]
+    public void JsonExtensions_InsertValue_WritesOverAnExistingKey()
+    {
+        var json = new JObject();
+        json.InsertValue("Trip.Trailer", "AB-123-CD", typeof(string));
+        json.InsertValue("Trip.Trailer", "EF-456-GH", typeof(string));
+        Assert.Equal("EF-456-GH", (string)json["Trip"]["Trailer"]);
     }
 }

@@ -367,6 +367,10 @@ namespace DorvaLin.Models.Extensions
                         currentJToken = jArrayFill((JArray)currentJToken, currentIdx, isFinalIdx, value, type, true);
                     }
                 }
+                else if (isFinalIdx)
+                {
+                    ((JObject)jobjModel)[currentKeyName] = getJValue(value, type);
+                }
                 jobjModel = currentJToken;
             }
         }
