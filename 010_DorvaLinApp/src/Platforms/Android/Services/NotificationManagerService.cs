@@ -11,8 +11,9 @@ namespace DorvaLin.App.Platforms.Android.Services
     {
         public void ShowNotification(string pTitle, string pContent)
         {
-            // When NotifActivity is null, the notification is dropped without any error.
-            MainActivity.Instance.NotifActivity?.ShowNotification(pTitle, pContent);
+            // With no activity, or when NotifActivity is null, the notification is dropped without
+            // any error.
+            MainActivity.Instance?.NotifActivity?.ShowNotification(pTitle, pContent);
         }
     }
 }
