@@ -174,6 +174,12 @@ namespace DorvaLin.App.ViewModels
 
 
             if (!isMultipleEvent) { onEventBegun(mvc); }
+            // A mission that the service no longer holds leaves no selection: only its notice shows.
+            if (!isMultipleEvent && _consumerService.SelectedMission == null)
+            {
+                IsBusy = false;
+                return;
+            }
 
             EventScenarios.Clear();
 
