@@ -47,9 +47,11 @@ namespace DorvaLin.App.Managers
 
         public void Update(Trip trip)
         {
-            // The entity is built from the trip without setting the stored Uid, so unless ToEntity
-            // supplies it, the update may not match the existing row.
-            _storageTrip.UpdateItem(trip.ToEntity(DefaultCompanyId));
+            var newTripEntity = trip.ToEntity(DefaultCompanyId);
+            TripEntity tripEntity = _storageTrip.GetItem(ta => ta.CompanyId == DefaultCompanyId && ta.VoyageId == trip.Id);
+            if (tripEntity != null)
+                newTripEntity.Uid = tripEntity.Uid;
+            _storageTrip.UpdateItem(newTripEntity);
         }
 
         public void Delete(TripApp tripApp)
