@@ -8,8 +8,8 @@ using Xunit;
 namespace DorvaLin.Tests;
 
 /// <summary>
-/// Jobs 21 to 24: the Android alarms' sync, GPS positions, automatic events and push notifications,
-/// from the program's start. The alarms run on real time: missions and pushes 20 s after sign-in,
+/// The Android alarms' sync, GPS positions, automatic events and push notifications, from the
+/// program's start. The alarms run on real time: missions and pushes 20 s after sign-in,
 /// third-party documents 30 s after.
 /// </summary>
 public class BackgroundTests

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace DorvaLin.Tests;
 
-/// <summary>The flyout's pending, history, preferences and debug pages (JOBS.md 19, 20, 25, 26).</summary>
+/// <summary>The flyout's pending, history, preferences and debug pages.</summary>
 public class PendingPreferencesTests
 {
     /// <summary>How many times the server received the start event recorded here.</summary>

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace DorvaLin.Tests;
 
-/// <summary>Jobs 1 to 5: auto-login, manual login, the GCU, the About page's GCU and logout, from the program's start.</summary>
+/// <summary>Auto-login, manual login, the GCU, the About page's GCU and logout, from the program's start.</summary>
 public class SignInTests
 {
     [Fact]
