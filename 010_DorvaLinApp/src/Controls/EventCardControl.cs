@@ -194,14 +194,13 @@ public class EventCardControl : ContentView
             return;
 
         // On insère le titre du champ
-        var xlabel = new XLabel("EventLabelStyle")
+        var currFieldLabel = new XLabel("EventLabelStyle")
         {
             VerticalOptions = LayoutOptions.Center,
             Text = string.Format("{0}{1}",
             curMobEventField.FieldLabel,
             curMobEventField.IsMandatory() ? " *" : string.Empty)
         };
-        var currFieldLabel = xlabel;
         // This must run before the insert helper, because FillRight targets the last row that
         // ConcatLeft has just created.
         EventGrid.ConcatLeft(currFieldLabel);
@@ -283,7 +282,7 @@ public class EventCardControl : ContentView
             {
                 // On cherche dans les champs rendus ceux referencés par le viewmodel
                 // On converti et on récupère le "FieldName" qui sera le même dans les 2 objets
-                var curFieldName = ((child as EventCardControl)._eventWrapperViewModel.MobileEventField as DorvaLin.Models.Metiers.Referentiels.MobileEventField).FieldName;
+                var curFieldName = (child as EventCardControl)._eventWrapperViewModel.MobileEventField.FieldName;
                 var searchbis = _eventWrapperViewModel.RenderedEventFieldsList.FirstOrDefault(renderedMobField => renderedMobField.FieldName == curFieldName);
 
                 if (searchbis == null)

@@ -48,7 +48,6 @@ public class EventStackControl : ContentView
         Content = null;
         var eventViewModel = BindingContext as EventViewModel;
         var mobEvent = eventViewModel.MobEvent;
-        var padding = new StackLayout().Padding = new Thickness(5, 5);
         if (mobEvent == null) { return; }
         // A new grid is built on every selection; the sections add rows in order: general, photos,
         // signatures, then the other fields.

@@ -18,9 +18,9 @@ public partial class DebugPage : PageBase
 		// Re-asserts the locator's DebugViewModel whenever the context changes, so a context
 		// inherited from a parent never replaces it; the reference check stops the reassignment
 		// from triggering this handler again.
-		if ((object)((BindableObject)this).BindingContext != (object)ViewModels.Locator.ViewModelLocator.Instance.DebugViewModel)
+		if (BindingContext != (object)ViewModels.Locator.ViewModelLocator.Instance.DebugViewModel)
 		{
-			((BindableObject)this).BindingContext = (object)ViewModels.Locator.ViewModelLocator.Instance.DebugViewModel;
+			BindingContext = ViewModels.Locator.ViewModelLocator.Instance.DebugViewModel;
 		}
 	}
 

@@ -11,6 +11,6 @@ public partial class DevPage : ContentPage
     public DevPage()
     {
         this.InitializeComponent();
-        ((BindableObject)this).BindingContext = (object)new DevViewModel();
+        BindingContext = new DevViewModel();
     }
 }

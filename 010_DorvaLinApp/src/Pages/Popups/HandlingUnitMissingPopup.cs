@@ -45,7 +45,7 @@ namespace DorvaLin.App.Pages.Popups
             }
 
             var itemsSource = viewModel.Barcodes.Where(barco => (!barco.WhenScanned.HasValue));
-            var collectionView = new Microsoft.Maui.Controls.ListView(Microsoft.Maui.Controls.ListViewCachingStrategy.RetainElement)
+            var listView = new Microsoft.Maui.Controls.ListView(Microsoft.Maui.Controls.ListViewCachingStrategy.RetainElement)
             {
                 ItemsSource = itemsSource,
                 VerticalScrollBarVisibility = ScrollBarVisibility.Always,
@@ -53,13 +53,11 @@ namespace DorvaLin.App.Pages.Popups
                 RowHeight = 48,
                 StyleClass = new List<string> { "SelectionListTitleLabelStyle" }
             };
-            var list1 = collectionView;
-
             // Clearing the selection right away keeps rows from staying highlighted and lets the
             // same row raise ItemSelected again.
-            list1.ItemSelected += (s, e) =>
+            listView.ItemSelected += (s, e) =>
             {
-                list1.SelectedItem = null;
+                listView.SelectedItem = null;
             };
 
             Microsoft.Maui.Controls.Button buttonValidate = null;
@@ -92,8 +90,8 @@ namespace DorvaLin.App.Pages.Popups
             InnerGrid.Add(labelTitle);
             Grid.SetRow(labelTitle, 0);
 
-            InnerGrid.Add(list1);
-            Grid.SetRow(list1, 2);
+            InnerGrid.Add(listView);
+            Grid.SetRow(listView, 2);
 
             InnerGrid.Add(buttonReject);
             Grid.SetRow(buttonReject, 4);
