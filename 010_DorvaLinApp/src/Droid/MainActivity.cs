@@ -179,12 +179,12 @@ namespace DorvaLin.App.Droid
         {
             LoggerService.Instance.Log("MainActivity-OnRequestPermissionsResult", false);
             // Logs every result; the array can be empty, as when a request is interrupted.
-            XDebug.WriteLine((string)$"MainActivity-OnRequestPermissionsResult - {string.Join(",", grantResults)}");
+            XDebug.WriteLine($"MainActivity-OnRequestPermissionsResult - {string.Join(",", grantResults)}");
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
-            // 850 is the code used for the background-location request below, so only that grant
-            // starts location tracking.
-            if (requestCode == 850)
+            // BACKGROUND_REQUEST_CODE is the code of the background-location request below, so only
+            // that grant starts location tracking.
+            if (requestCode == BackgroundServiceAndroid.BACKGROUND_REQUEST_CODE)
             {
                 if (grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
                 {
@@ -266,7 +266,7 @@ namespace DorvaLin.App.Droid
                 var requestBackground = ContextCompat.CheckSelfPermission(this, _accessLocationBackground);
                 if (requestBackground != Android.Content.PM.Permission.Granted)
                 {
-                    AndroidX.Core.App.ActivityCompat.RequestPermissions(Instance, new String[] { _accessLocationBackground }, 850);
+                    AndroidX.Core.App.ActivityCompat.RequestPermissions(Instance, new String[] { _accessLocationBackground }, BackgroundServiceAndroid.BACKGROUND_REQUEST_CODE);
                 }
             });
 
@@ -288,7 +288,7 @@ namespace DorvaLin.App.Droid
             var statusBackground = ContextCompat.CheckSelfPermission(Instance, _accessLocationBackground);
 
             // When the permission is already granted, tracking is set up without a prompt;
-            // otherwise it waits for the 850 result.
+            // otherwise it waits for the BACKGROUND_REQUEST_CODE result.
             if (statusBackground == Android.Content.PM.Permission.Granted)
             {
                 LaunchLocationService();
