@@ -12,13 +12,13 @@ namespace DorvaLin.App.Resources {
 
     public partial class MissionDataTemplateDictionary : ResourceDictionary {
 
-        private object CreateStandardTemplate() => new pg(this).LoadDataTemplate();
+        private object CreateStandardTemplate() => new StandardTemplateBuilder(this).LoadDataTemplate();
 
-        private sealed partial class pg {
+        private sealed partial class StandardTemplateBuilder {
 
             private readonly object[] parentValues;
 
-            internal pg(MissionDataTemplateDictionary parent) {
+            internal StandardTemplateBuilder(MissionDataTemplateDictionary parent) {
                 parentValues = new object[] { parent };
             }
 

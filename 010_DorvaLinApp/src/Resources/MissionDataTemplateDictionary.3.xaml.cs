@@ -5,12 +5,12 @@ using DorvaLin.App.Controls;
 using DorvaLin.App.Models.Enums;
 namespace DorvaLin.App.Resources {
     public partial class MissionDataTemplateDictionary : ResourceDictionary {
-        private object CreateAutoEventTemplate() => new pi(this).LoadDataTemplate();
+        private object CreateAutoEventTemplate() => new AutoEventTemplateBuilder(this).LoadDataTemplate();
 
-        private sealed partial class pi {
+        private sealed partial class AutoEventTemplateBuilder {
             private readonly object[] parentValues;
 
-            internal pi(MissionDataTemplateDictionary parent) {
+            internal AutoEventTemplateBuilder(MissionDataTemplateDictionary parent) {
                 parentValues = new object[] { parent };
             }
 

@@ -1,4 +1,3 @@
-#pragma warning disable 105
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
