@@ -267,7 +267,13 @@ sealed class Screen
         {
             var target = Find(v, x => LongPressable(x));
             if (target == null) return false;
-            if (target is MR.Gestures.Grid g) g.RaiseLongPressing(); else ((MR.Gestures.BoxView)target).RaiseLongPressing();
+            if (target is MR.Gestures.Grid g) g.RaiseLongPressing();
+            else
+            {
+                // The finger is lifted after the long press.
+                ((MR.Gestures.BoxView)target).RaiseLongPressing();
+                ((MR.Gestures.BoxView)target).RaiseLongPressed();
+            }
             return true;
         }
         var tapped = Find(v, Tappable);

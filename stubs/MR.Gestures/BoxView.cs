@@ -11,6 +11,7 @@ public class BoxView : Microsoft.Maui.Controls.BoxView
     public static readonly BindableProperty TappedCommandParameterProperty = BindableProperty.Create(nameof(TappedCommandParameter), typeof(object), typeof(BoxView));
     public static readonly BindableProperty LongPressingCommandProperty = BindableProperty.Create(nameof(LongPressingCommand), typeof(ICommand), typeof(BoxView));
     public static readonly BindableProperty LongPressingCommandParameterProperty = BindableProperty.Create(nameof(LongPressingCommandParameter), typeof(object), typeof(BoxView));
+    public static readonly BindableProperty LongPressedCommandProperty = BindableProperty.Create(nameof(LongPressedCommand), typeof(ICommand), typeof(BoxView));
 
     public ICommand TappedCommand
     {
@@ -36,6 +37,13 @@ public class BoxView : Microsoft.Maui.Controls.BoxView
         set => SetValue(LongPressingCommandParameterProperty, value);
     }
 
+    /// <summary>Run when the finger is lifted after a long press.</summary>
+    public ICommand LongPressedCommand
+    {
+        get => (ICommand)GetValue(LongPressedCommandProperty);
+        set => SetValue(LongPressedCommandProperty, value);
+    }
+
     public void RaiseTapped()
     {
         GestureCommand.Raise(this, TappedCommandProperty, TappedCommandParameterProperty);
@@ -44,5 +52,10 @@ public class BoxView : Microsoft.Maui.Controls.BoxView
     public void RaiseLongPressing()
     {
         GestureCommand.Raise(this, LongPressingCommandProperty, LongPressingCommandParameterProperty);
+    }
+
+    public void RaiseLongPressed()
+    {
+        GestureCommand.Raise(this, LongPressedCommandProperty, null);
     }
 }

@@ -12,7 +12,7 @@ static class GestureCommand
     internal static void Raise(BindableObject view, BindableProperty command, BindableProperty parameter)
     {
         var cmd = (ICommand)view.GetValue(command);
-        var arg = view.GetValue(parameter);
+        var arg = parameter is null ? null : view.GetValue(parameter);
         if (cmd != null && cmd.CanExecute(arg))
             cmd.Execute(arg);
     }

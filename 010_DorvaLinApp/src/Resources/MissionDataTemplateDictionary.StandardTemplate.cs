@@ -305,11 +305,12 @@ namespace DorvaLin.App.Resources {
 
                 // It is added last with no row or column set, so it sits in row 0, column 0 on top
                 // of the card content. Taps there go to OnTapCommand or OnLongPressCommand with
-                // the item Id. The action column in column 1 is not covered, so its buttons still
-                // take their own taps.
+                // the item Id, and the end of a long press to OnReleaseCommand. The action column in
+                // column 1 is not covered, so its buttons still take their own taps.
                 var gestureArea = new MR.Gestures.BoxView();
                 gestureArea.SetBinding(MR.Gestures.BoxView.LongPressingCommandProperty, new Binding("OnLongPressCommand"));
                 gestureArea.SetBinding(MR.Gestures.BoxView.LongPressingCommandParameterProperty, new Binding("Id"));
+                gestureArea.SetBinding(MR.Gestures.BoxView.LongPressedCommandProperty, new Binding("OnReleaseCommand"));
                 gestureArea.SetBinding(MR.Gestures.BoxView.TappedCommandProperty, new Binding("OnTapCommand"));
                 gestureArea.SetBinding(MR.Gestures.BoxView.TappedCommandParameterProperty, new Binding("Id"));
                 outerGrid.Children.Add(gestureArea);
