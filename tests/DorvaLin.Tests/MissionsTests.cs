@@ -59,6 +59,20 @@ public class MissionsTests
     }
 
     [Fact]
+    public async Task AMissionTheServerNoLongerSends_ShowsItsNotice_AndDoesNotOpen()
+    {
+        await using var run = await AppRun.StartAsync();
+        run.State.AddedMissions.Add(new AddedMissions("AZMOCK", "AZ1", SecurityMission()));
+        run.SignIn();
+        // In multi-select the list is not rebuilt, so the row stays when the next download drops the mission.
+        run.Do($"press {run.Line("Tap/Press", "N°AZSEC001")}");
+        run.State.AddedMissions.TryTake(out _);
+        run.Do("wait 25", "tap {white_arrow_left.png}");
+        Assert.Contains("Mission indisponible", run.Do("tap {N°AZSEC001}"));
+        Assert.Contains("(MissionsPage)", run.Do("tap {Fermer}"));
+    }
+
+    [Fact]
     public async Task DetailOpensNavigationAndOffersBothNumbersToCall()
     {
         await using var run = await AppRun.StartAsync();
