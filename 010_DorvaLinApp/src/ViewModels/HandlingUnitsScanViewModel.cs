@@ -220,7 +220,7 @@ namespace DorvaLin.App.ViewModels
                     };
                 case EScanEventMethod.AggregateAll:
                     {
-                        if (loadGroupClientVoyageScan())
+                        if (await loadGroupClientVoyageScan())
                         {//all missions for same address
                         }
                         else
@@ -265,17 +265,15 @@ namespace DorvaLin.App.ViewModels
             return isLoaded;
         }
 
-        private bool loadGroupClientVoyageScan()
+        private async Task<bool> loadGroupClientVoyageScan()
         {
             var alreadyScannedLoaded = false;
             var foundGroup = false;
             if (!string.IsNullOrEmpty(_consumerService.SelectedMission.Address.Code))
             {
                 foundGroup = true;
-                var loadGate = new SemaphoreSlim(1, 1);
-                _consumerService.Missions.ForEach(async miss =>
+                foreach (var miss in _consumerService.Missions)
                 {
-                    await loadGate.WaitAsync();
                     if (_consumerService.SelectedMission.Address.Code == miss.Address.Code
                     && _consumerService.SelectedMission.TripId == miss.TripId
                     && (_consumerService.SelectedMission.Type == miss.Type))
@@ -292,8 +290,7 @@ namespace DorvaLin.App.ViewModels
                         }
                         addOrderHandlingUnits(otherOrder, miss);
                     }
-                    loadGate.Release();
-                });
+                }
             }
             return foundGroup;
         }
