@@ -82,11 +82,11 @@ namespace DorvaLin.App.Droid.Services
             }
             string output ="Scanner Symbology: " + readBarcodeText + ", Length: " + data_len + ", Data: " + data + "\r\n";
 
-            // Example: "12\n34\n" becomes "12 34".
             if (data == null)
             {
                 return;
             }
+            // Example: "12\n34\n" becomes "12 34".
             data = data.Replace('\n', ' ').TrimEnd(); // Elimino gli spazi a fine stringa
 
             // SetStatus runs first, so IsEnabled is already true when the queued DataRead handlers
