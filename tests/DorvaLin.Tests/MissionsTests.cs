@@ -56,6 +56,8 @@ public class MissionsTests
         Assert.Contains("MEMO CHAUFFEUR MISSION - 999123", run.Do("tap {mission_memo.png}"));
         AppRun.Until(() => Posted(run, "LU").Any());
         Assert.Equal(999123, (int)Posted(run, "LU").Single()["MissionId"]);
+        // An event recorded from the detail goes back to the list, the navigation's root.
+        Assert.Contains("(MissionsPage)", run.Do("tap {eventstart.png}", "tap {ARRIVÉE SUR SITE CHARGEMENT}", "tap {Button: Valider}"));
     }
 
     [Fact]

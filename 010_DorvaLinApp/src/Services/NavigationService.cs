@@ -62,9 +62,7 @@ namespace DorvaLin.App.Services
         }
         public async Task GoBack()
         {
-            // The Shell navigation is not awaited, so this task completes before the back
-            // navigation finishes.
-            Shell.Current.GoToAsync("..");
+            await Shell.Current.GoToAsync("..");
             return;
         }
         public async Task NavigateAsync(string pageKey, bool animated = true)
@@ -90,12 +88,9 @@ namespace DorvaLin.App.Services
             await (Shell.Current as Page).DisplayAlert(title, message, "Ok");
         }
 
-        /// <summary>
-        /// ".." goes back one level only, the same as GoBack, not to the Shell root.
-        /// </summary>
         public async Task GoToRoot()
         {
-            await Shell.Current.GoToAsync("..");
+            await Shell.Current.Navigation.PopToRootAsync();
             return;
         }
     }
