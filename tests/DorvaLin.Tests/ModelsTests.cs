@@ -1,3 +1,4 @@
+using System.Globalization;
 using DorvaLin.Models.Extensions;
 using DorvaLin.Models.Metiers.Enums;
 using DorvaLin.Models.Settings;
@@ -69,5 +70,19 @@ public class ModelsTests
         json.InsertValue("Trip.Trailer", "AB-123-CD", typeof(string));
         json.InsertValue("Trip.Trailer", "EF-456-GH", typeof(string));
         Assert.Equal("EF-456-GH", (string)json["Trip"]["Trailer"]);
+    }
+
+    [Fact]
+    public void JsonExtensions_InsertValue_ReadsADotDecimalUnderACommaCulture()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
+        try
+        {
+            var json = new JObject();
+            json.InsertValue("Order.WeightTon", "1.5", typeof(double));
+            Assert.Equal(1.5, (double)json["Order"]["WeightTon"]);
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 }
