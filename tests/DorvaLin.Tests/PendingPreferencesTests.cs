@@ -38,6 +38,10 @@ public class PendingPreferencesTests
         var pending = run.Do("tap {Menu: Historique des événements scannés}");
         Assert.Contains("Arrivée sur site chargement", pending);
         Assert.Contains("Scan effectué", pending);
+        // Validated, the draft becomes a queued scan, still listed while sent ones are hidden.
+        run.Do("tap {Menu: Mes missions}");
+        run.Do($"tap {run.Line("eventend.png", "Exp : AZ DOCK")}", "tap {Traiter puis scanner}", "tap {Button: Valider}", "tap {Valider}");
+        Assert.Contains("Scan effectué", run.Do("tap {Menu: Historique des événements scannés}"));
 
         await run.StartServerAsync();
         Assert.Contains("list (0 row(s))", run.Do("tap {Button: Envoyer}"));

@@ -151,9 +151,7 @@ public class PendingViewModel : BaseViewModel
             step = "GetScanEvents Each";
             scanEvents.ForEach(sea =>
             {
-                // When sent events are hidden, New scans are hidden as well. && binds tighter than
-                // ||, so the check means: can see all, or the scan is neither Sent nor New.
-                if (_consumerService.UserConfigurationService.CanSeeAlreadySentEvents || sea.Status != DorvaLin.App.Models.Entities.EScanEventStatus.Sent && sea.Status != DorvaLin.App.Models.Entities.EScanEventStatus.New)
+                if (_consumerService.UserConfigurationService.CanSeeAlreadySentEvents || sea.Status != DorvaLin.App.Models.Entities.EScanEventStatus.Sent)
                 {
                     currentMission = _consumerService.Missions.FirstOrDefault(miss => miss.Id == sea.MissionId);
                     currentOrder = null;
