@@ -445,8 +445,7 @@ namespace DorvaLin.App.Services.Consumer
                 }
                 catch (DorvaLin.Models.Exceptions.SwaggerException swg)
                 {
-                    // Only SwaggerException counts toward the 10 retries; network and other errors
-                    // keep looping forever while forceModelUpdate is true.
+                    // Every failure counts toward the 10 retries while forceModelUpdate is true.
                     retry++;
                     if (retry > maxRetry)
                     {
@@ -463,7 +462,7 @@ namespace DorvaLin.App.Services.Consumer
                 {
                     XDebug.WriteLine("GetSetting unsuccessful. We need the user to connect " + web.Message);
                     LoggerService.Instance.LogList.Add($"GetSetting W- " + web.Message);
-                    if (!loopGetSettings)
+                    if (!loopGetSettings || ++retry > maxRetry)
                     {
                         throw web;
                     }
@@ -472,7 +471,7 @@ namespace DorvaLin.App.Services.Consumer
                 {
                     XDebug.WriteLine("GetSetting unsuccessful. Core Error found. We need the user to connect " + exc.Message);
                     LoggerService.Instance.LogList.Add($"GetSetting E- " + exc.Message);
-                    if (!loopGetSettings)
+                    if (!loopGetSettings || ++retry > maxRetry)
                     {
                         throw exc;
                     }
@@ -549,10 +548,7 @@ namespace DorvaLin.App.Services.Consumer
                                 {
                                     dicoDebug = new Dictionary<string, string>();
                                 }
-                                // Dictionary.Add throws on a duplicate key, so a second null
-                                // picture in the same call raises here and ends the upload in the
-                                // generic catch.
-                                dicoDebug.Add("File", $"Evt_{onePicture.Name}_{missevt.MissionId}_{missevt.Id}_{idx}.{onePicture.DocumentExtension}");
+                                dicoDebug.Add($"File_{idx}", $"Evt_{onePicture.Name}_{missevt.MissionId}_{missevt.Id}_{idx}.{onePicture.DocumentExtension}");
                             }
                             lstImg.Add(new XImage() { Filename = $"Evt_{onePicture.Name}_{missevt.MissionId}_{missevt.Id}_{idx}.{onePicture.DocumentExtension}", Bytes = onePicture.Bytes, Name = oneKey });
                             idx++;
