@@ -422,13 +422,14 @@ namespace DorvaLin.Models.Extensions
             if (type == typeof(double))
             {
                 // The device culture is tried first, then en-US, then the invariant culture, so
-                // "1,5" and "1.5" both parse.
-                if (!double.TryParse((string)value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.CurrentCulture, out double result))
+                // "1,5" and "1.5" both parse; the other separator is never read as a thousands one.
+                var numberStyles = System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands;
+                if (!double.TryParse((string)value, numberStyles, System.Globalization.CultureInfo.CurrentCulture, out double result))
                 {
-                    if (!double.TryParse((string)value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.GetCultureInfo("en-US"), out result))
+                    if (!double.TryParse((string)value, numberStyles, System.Globalization.CultureInfo.GetCultureInfo("en-US"), out result))
                     {
                         // When all three fail, the value becomes 0.
-                        double.TryParse((string)value, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out result);
+                        double.TryParse((string)value, numberStyles, System.Globalization.CultureInfo.InvariantCulture, out result);
                     }
                 }
                 output = new JValue(result);
