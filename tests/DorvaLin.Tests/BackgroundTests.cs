@@ -58,9 +58,11 @@ public class BackgroundTests
         }
         run.State.AddedMissions.Add(new AddedMissions("AZMOCK", "AZ1", wrap));
         run.SignIn();
+        run.Shown("AZUSR03001");
 
         // New settings restart the automatic event alarm, which first runs at once.
-        var screen = run.Do("push settings");
+        run.Do("push settings");
+        var screen = run.Shown("(EventAutoQuestionPopup)");
         var asked = new List<string>();
         while (screen.Contains("(EventAutoQuestionPopup)"))
         {
